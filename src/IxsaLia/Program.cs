@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
-using Controller.BL;
-using Controller.Enums;
-using Controller.Model;
+using static Controller.Enums;
 using View;
 
 using System.Windows.Forms;
@@ -28,6 +26,7 @@ namespace IxsaLia
             // ahead of the switch.
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Application.ThreadException += Application_ThreadException;
 
             // The first argument is read as an integer and cast to AppState. A value with no
             // matching case falls to the default branch.

@@ -7,7 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Stimulsoft.Report;
 using jalneTix.App_Data;
-using jalneTix.Controller;
+using Controller;
 using jalneTix.View.Cheque.PrintCheque.PrintAction;
 
 namespace jalneTix.View.Cheque.PrintCheque
@@ -87,8 +87,8 @@ namespace jalneTix.View.Cheque.PrintCheque
             // Grouping format: 1500000 shows as 1,500,000. With "#,###" a zero value shows as an
             // empty cell.
             gridCheque.Columns["Value2"].DefaultCellStyle.Format = "#,###";
-            jalneTix.Controller.ExtentionFunctions.TxtSearch(txtSearch, gridCheque);
-            jalneTix.Controller.ExtentionFunctions.GridSaveSelectedRow(gridCheque, true);
+            Controller.ExtentionFunctions.TxtSearch(txtSearch, gridCheque);
+            Controller.ExtentionFunctions.GridSaveSelectedRow(gridCheque, true);
 
             System.Interfaces.GlobalInterface(this);
 
@@ -114,7 +114,7 @@ namespace jalneTix.View.Cheque.PrintCheque
 
         private void SelectCheque()
         {
-            if (gridCheque.CurrentRow != null && _State == FormState.Show)
+            if (gridCheque.CurrentRow != null && _State == FormState.Select)
             {
                 string Code = gridCheque.CurrentRow.Cells["ChequeCode"].Value.ToString();
                 // The row is looked up in Dt by code, not taken from the bound row. This is
