@@ -1,0 +1,112 @@
+#if DEBUG
+using Gallator = IxsaLia.GallatorServiceDebug;
+#else
+using Gallator = IxsaLia.GallatorServiceRelease;
+#endif
+using System;
+using System.Data;
+using System.IO;
+using System.IO.Compression;
+using System.Windows.Forms;
+using Newtonsoft.Json;
+using jalneTix.App_Data;
+
+namespace IxsaLia.View.ServiceManage
+{
+    public partial class FrmFirstConfig : Form
+    {
+        string _LockNumber;
+
+        /// <summary>
+        /// The user and password from the arguments fill the boxes, where the user may correct
+        /// them before sending.
+        /// </summary>
+        public FrmFirstConfig(string User, string Pass, string LockNumber)
+        {
+            InitializeComponent();
+            _LockNumber = LockNumber;
+            lblLockNumber.Text = LockNumber;
+            txtUser.Text = User;
+            txtPass.Text = Pass;
+        }
+
+        private void FrmFirstConfig_Load(object sender, EventArgs e)
+        {
+            System.Interfaces.GlobalInterface(this);
+        }
+
+        /// <summary>
+        /// The message shown for each answer of the service.
+        /// </summary>
+        internal static string ResultMessage(Gallator.ResultCode Result)
+        {
+            switch (Result)
+            {
+                case Gallator.ResultCode.OK:
+                    return "عملیات با موفقیت انجام شد";
+                case Gallator.ResultCode.DataNotFound:
+                    return "اطلاعاتی یافت نشد";
+                case Gallator.ResultCode.CustomerNotFound:
+                    return "شماره قفل در سرور ثبت نشده است";
+                case Gallator.ResultCode.UserNotFound:
+                    return "نام کاربری یا رمز عبور اشتباه است";
+                case Gallator.ResultCode.MaxNumberDevice:
+                    return "تعداد دستگاه ها به حداکثر رسیده است";
+                default:
+                    return "حداکثر تعداد دستگاه ها تعیین نشده است";
+            }
+        }
+
+        /// <summary>
+        /// Each table goes into the zip as TableName.json, the table's rows as JSON.
+        /// </summary>
+        private byte[] CreateZip()
+        {
+            using (MemoryStream ms = new MemoryStream())
+            {
+                using (ZipArchive zip = new ZipArchive(ms, ZipArchiveMode.Create))
+                {
+                    foreach (string table in new[] { "Customer", "Part" })
+                    {
+                        DataTable dt = Connection.ExecuteMyQuery("select * from " + table);
+                        using (StreamWriter writer = new StreamWriter(zip.CreateEntry(table + ".json").Open()))
+                            writer.Write(JsonConvert.SerializeObject(dt));
+                    }
+                }
+                return ms.ToArray();
+            }
+        }
+
+        /// <summary>
+        /// IsFirst turns false only when both the check and the zip are answered OK; any other
+        /// answer, or an unreachable service, leaves it as it is.
+        /// </summary>
+        private void btnSend_Click(object sender, EventArgs e)
+        {
+            if (!System.Interfaces.Checkrequirements(Controls))
+                return;
+            try
+            {
+                Gallator.ServiceClient client = new Gallator.ServiceClient();
+                Gallator.DataStatus status = client.CheckInfo(txtUser.Text, txtPass.Text, _LockNumber);
+                if (status.Result == Gallator.ResultCode.OK)
+                    status = client.SendZipFile(_LockNumber, new Gallator.DataTransfer { FileName = _LockNumber + ".zip", Data = CreateZip() });
+                if (status.Result == Gallator.ResultCode.OK)
+                {
+                    IxsaLia.Properties.Settings.Default.IsFirst = false;
+                    IxsaLia.Properties.Settings.Default.Save();
+                }
+                global::View.MyMessageBox.Show(ResultMessage(status.Result), "", global::View.MyMessageBox.Icon.Info, global::View.MyMessageBox.MessageType.OK);
+            }
+            catch (Exception ex)
+            {
+                Controller.Log.LogFile(ex, "", "", "", "", "ارتباط با سرور برقرار نشد\n" + ex.Message);
+            }
+        }
+
+        private void btnReturn_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}
