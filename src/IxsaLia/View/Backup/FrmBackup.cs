@@ -62,8 +62,9 @@ namespace IxsaLia.View.Backup
                 return;
             try
             {
-                Gallator.DataStatus status = new Gallator.ServiceClient().SendBackupFile(_LockNumber, _Doreh,
-                    new Gallator.DataTransfer { FileName = Path.GetFileName(txtFile.Text), Data = File.ReadAllBytes(txtFile.Text) });
+                Gallator.DataStatus status;
+                using (Gallator.ServiceClient client = new Gallator.ServiceClient())
+                    status = client.SendBackupFile(_LockNumber, _Doreh, new Gallator.DataTransfer { FileName = Path.GetFileName(txtFile.Text), Data = File.ReadAllBytes(txtFile.Text) });
                 global::View.MyMessageBox.Show(FrmFirstConfig.ResultMessage(status.Result), "", global::View.MyMessageBox.Icon.Info, global::View.MyMessageBox.MessageType.OK);
             }
             catch (Exception ex)
@@ -90,7 +91,9 @@ namespace IxsaLia.View.Backup
         {
             try
             {
-                Gallator.DataTransfer backUp = new Gallator.ServiceClient().GetBackupFile(_LockNumber, _Doreh);
+                Gallator.DataTransfer backUp;
+                using (Gallator.ServiceClient client = new Gallator.ServiceClient())
+                    backUp = client.GetBackupFile(_LockNumber, _Doreh);
                 if (backUp.Data == null)
                 {
                     global::View.MyMessageBox.Show("نسخه پشتیبانی برای این دوره وجود ندارد", "", global::View.MyMessageBox.Icon.Info, global::View.MyMessageBox.MessageType.OK);

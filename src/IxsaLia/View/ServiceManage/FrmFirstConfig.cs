@@ -87,10 +87,13 @@ namespace IxsaLia.View.ServiceManage
                 return;
             try
             {
-                Gallator.ServiceClient client = new Gallator.ServiceClient();
-                Gallator.DataStatus status = client.CheckInfo(txtUser.Text, txtPass.Text, _LockNumber);
-                if (status.Result == Gallator.ResultCode.OK)
-                    status = client.SendZipFile(_LockNumber, new Gallator.DataTransfer { FileName = _LockNumber + ".zip", Data = CreateZip() });
+                Gallator.DataStatus status;
+                using (Gallator.ServiceClient client = new Gallator.ServiceClient())
+                {
+                    status = client.CheckInfo(txtUser.Text, txtPass.Text, _LockNumber);
+                    if (status.Result == Gallator.ResultCode.OK)
+                        status = client.SendZipFile(_LockNumber, new Gallator.DataTransfer { FileName = _LockNumber + ".zip", Data = CreateZip() });
+                }
                 if (status.Result == Gallator.ResultCode.OK)
                 {
                     IxsaLia.Properties.Settings.Default.IsFirst = false;

@@ -47,19 +47,22 @@ namespace IxsaLia.View.ServiceManage
         {
             try
             {
-                Gallator.ServiceClient client = new Gallator.ServiceClient();
-                Gallator.DataStatus status = client.CheckInfo(_User, _Pass, _LockNumber);
-                string message = FrmFirstConfig.ResultMessage(status.Result);
-                if (status.Result == Gallator.ResultCode.OK)
+                string message;
+                using (Gallator.ServiceClient client = new Gallator.ServiceClient())
                 {
-                    message = "";
-                    string[] tables = { "Customer", "Part" }, titles = { "طرف حساب ها", "کالاها" };
-                    for (int i = 0; i < tables.Length; i++)
+                    Gallator.DataStatus status = client.CheckInfo(_User, _Pass, _LockNumber);
+                    message = FrmFirstConfig.ResultMessage(status.Result);
+                    if (status.Result == Gallator.ResultCode.OK)
                     {
-                        string table = tables[i];
-                        client.DeleteDataBase(table, _LockNumber);
-                        status = client.GetAndInsertData(_LockNumber, new Gallator.JsData { TableName = table, Data = JsonConvert.SerializeObject(Connection.ExecuteMyQuery("select * from " + table)) });
-                        message += titles[i] + " : " + FrmFirstConfig.ResultMessage(status.Result) + "\n";
+                        message = "";
+                        string[] tables = { "Customer", "Part" }, titles = { "طرف حساب ها", "کالاها" };
+                        for (int i = 0; i < tables.Length; i++)
+                        {
+                            string table = tables[i];
+                            client.DeleteDataBase(table, _LockNumber);
+                            status = client.GetAndInsertData(_LockNumber, new Gallator.JsData { TableName = table, Data = JsonConvert.SerializeObject(Connection.ExecuteMyQuery("select * from " + table)) });
+                            message += titles[i] + " : " + FrmFirstConfig.ResultMessage(status.Result) + "\n";
+                        }
                     }
                 }
                 global::View.MyMessageBox.Show(message, "", global::View.MyMessageBox.Icon.Info, global::View.MyMessageBox.MessageType.OK);
