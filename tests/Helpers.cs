@@ -29,12 +29,17 @@ namespace IxsaLia.Tests
                 {
                     Form frm = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
                     if (frm == null || !seen.Add(frm)) return;
-                    try { answer(frm); }
-                    catch (Exception ex)
+                    // Posted, so that the tick returns: Mono's timer does not tick again while a tick runs,
+                    // and an answer may open further modal dialogs.
+                    frm.BeginInvoke(new Action(() =>
                     {
-                        error = error ?? ex;
-                        Application.OpenForms.Cast<Form>().ToList().ForEach(f => f.Close());
-                    }
+                        try { answer(frm); }
+                        catch (Exception ex)
+                        {
+                            error = error ?? ex;
+                            Application.OpenForms.Cast<Form>().ToList().ForEach(f => f.Close());
+                        }
+                    }));
                 };
                 timer.Start();
                 try { start(); }
