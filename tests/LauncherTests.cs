@@ -5,12 +5,12 @@ namespace IxsaLia.Tests
     public class LauncherTests
     {
         [Theory]
-        [InlineData(new string[0])]
-        [InlineData(new[] { "9" })]
-        public void NoJobShowsWrongData(string[] args)
+        [InlineData("")]
+        [InlineData("9")]
+        public void NoJobShowsWrongData(string job)
         {
             string shown = null;
-            Ui.Run(() => Ui.Main(args), f => { shown = Ui.Message(f); f.Close(); });
+            Ui.Run(() => Ui.Main(job == "" ? new string[0] : new[] { job }), f => { shown = Ui.Message(f); f.Close(); });
             Assert.Equal("اطلاعات صحیح نمیباشد", shown);
         }
     }
