@@ -106,6 +106,7 @@ namespace jalneTix.View.Cheque.PrintCheque.PrintAction
             this.txtDate.Name = "txtDate";
             this.txtDate.Size = new System.Drawing.Size(240, 30);
             this.txtDate.TabIndex = 2;
+            this.txtDate.PromptChar = ' ';
             this.txtDate.Mask = "0000/00/00";
             // 
             // lblSerial
