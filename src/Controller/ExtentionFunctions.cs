@@ -195,7 +195,7 @@ namespace Controller
                         n.SelectedRow = g.CurrentRow.Index;
                         // The scroll position is saved along with the row, so a rebind restores
                         // both.
-                        n.FirstDisplayRow = g.FirstDisplayedCell.RowIndex;
+                        n.FirstDisplayRow = g.FirstDisplayedScrollingRowIndex;
                     }
                 });
 
@@ -205,7 +205,7 @@ namespace Controller
                     if (n != null && e.RowIndex != -1)
                     {
                         n.SelectedRow = e.RowIndex;
-                        n.FirstDisplayRow = g.FirstDisplayedCell.RowIndex;
+                        n.FirstDisplayRow = g.FirstDisplayedScrollingRowIndex;
                     }
                 });
 
@@ -215,7 +215,7 @@ namespace Controller
                     if (n != null && e.RowIndex != -1)
                     {
                         n.SelectedRow = e.RowIndex;
-                        n.FirstDisplayRow = g.FirstDisplayedCell.RowIndex;
+                        n.FirstDisplayRow = g.FirstDisplayedScrollingRowIndex;
                     }
                 });
 
