@@ -5,8 +5,8 @@ namespace IxsaLia.Tests
     public class LauncherTests
     {
         [Theory]
-        [InlineData(new string[0])]
-        [InlineData(new[] { "9" })]
+        [InlineData(new object[] { new string[0] })]
+        [InlineData(new object[] { new[] { "9" } })]
         public void NoJobShowsWrongData(string[] args)
         {
             string shown = null;
