@@ -79,9 +79,7 @@ namespace IxsaLia.Tests
         {
             string dir = Path.Combine(Environment.CurrentDirectory, "printed");
             var before = Directory.CreateDirectory(dir).GetFiles().Select(p => p.FullName).ToList();
-            // Mono does not tick the helper's timer again while a tick runs, so each answer runs after
-            // its tick, leaving the timer free to answer the dialogs it opens.
-            Ui.Run(() => Ui.Main("2"), f => f.BeginInvoke((Action)(() =>
+            Ui.Run(() => Ui.Main("2"), f =>
             {
                 if (f is FrmSelectCheque)
                 {
@@ -103,7 +101,7 @@ namespace IxsaLia.Tests
                 }
                 else if (f is FrmHelpPrint) Ui.Click(f, "btnPrint");
                 else { shown.Add(Ui.Message(f)); f.Close(); }
-            })));
+            });
             string txt = Directory.GetFiles(dir, "*.txt").Except(before).SingleOrDefault();
             return txt == null ? new Dictionary<string, string>() : File.ReadAllLines(txt).Select(l => l.Split('\t')).ToDictionary(p => p[0], p => p[3]);
         }
