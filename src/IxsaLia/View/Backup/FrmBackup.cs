@@ -62,9 +62,8 @@ namespace IxsaLia.View.Backup
                 return;
             try
             {
-                Gallator.DataStatus status;
-                using (Gallator.ServiceClient client = new Gallator.ServiceClient())
-                    status = client.SendBackupFile(_LockNumber, _Doreh, new Gallator.DataTransfer { FileName = Path.GetFileName(txtFile.Text), Data = File.ReadAllBytes(txtFile.Text) });
+                Gallator.DataTransfer backUp = new Gallator.DataTransfer { FileName = Path.GetFileName(txtFile.Text), Data = File.ReadAllBytes(txtFile.Text) };
+                Gallator.DataStatus status = FrmFirstConfig.Call(client => client.SendBackupFile(_LockNumber, _Doreh, backUp));
                 global::View.MyMessageBox.Show(FrmFirstConfig.ResultMessage(status.Result), "", global::View.MyMessageBox.Icon.Info, global::View.MyMessageBox.MessageType.OK);
             }
             catch (Exception ex)
@@ -91,9 +90,7 @@ namespace IxsaLia.View.Backup
         {
             try
             {
-                Gallator.DataTransfer backUp;
-                using (Gallator.ServiceClient client = new Gallator.ServiceClient())
-                    backUp = client.GetBackupFile(_LockNumber, _Doreh);
+                Gallator.DataTransfer backUp = FrmFirstConfig.Call(client => client.GetBackupFile(_LockNumber, _Doreh));
                 if (backUp.Data == null)
                 {
                     global::View.MyMessageBox.Show("نسخه پشتیبانی برای این دوره وجود ندارد", "", global::View.MyMessageBox.Icon.Info, global::View.MyMessageBox.MessageType.OK);

@@ -7,6 +7,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.IO.Compression;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using jalneTix.App_Data;
@@ -58,6 +59,20 @@ namespace IxsaLia.View.ServiceManage
         }
 
         /// <summary>
+        /// Talks to the service with one client, closed after. It runs on a pool thread: Mono's
+        /// client, called on the UI thread, may post its completion to that blocked thread and
+        /// hang.
+        /// </summary>
+        internal static T Call<T>(Func<Gallator.ServiceClient, T> call)
+        {
+            return Task.Run(() =>
+            {
+                using (Gallator.ServiceClient client = new Gallator.ServiceClient())
+                    return call(client);
+            }).GetAwaiter().GetResult();
+        }
+
+        /// <summary>
         /// Each table goes into the zip as TableName.json, the table's rows as JSON.
         /// </summary>
         private byte[] CreateZip()
@@ -87,13 +102,14 @@ namespace IxsaLia.View.ServiceManage
                 return;
             try
             {
-                Gallator.DataStatus status;
-                using (Gallator.ServiceClient client = new Gallator.ServiceClient())
+                string user = txtUser.Text, pass = txtPass.Text;
+                Gallator.DataStatus status = Call(client =>
                 {
-                    status = client.CheckInfo(txtUser.Text, txtPass.Text, _LockNumber);
-                    if (status.Result == Gallator.ResultCode.OK)
-                        status = client.SendZipFile(_LockNumber, new Gallator.DataTransfer { FileName = _LockNumber + ".zip", Data = CreateZip() });
-                }
+                    Gallator.DataStatus check = client.CheckInfo(user, pass, _LockNumber);
+                    if (check.Result != Gallator.ResultCode.OK)
+                        return check;
+                    return client.SendZipFile(_LockNumber, new Gallator.DataTransfer { FileName = _LockNumber + ".zip", Data = CreateZip() });
+                });
                 if (status.Result == Gallator.ResultCode.OK)
                 {
                     IxsaLia.Properties.Settings.Default.IsFirst = false;

@@ -47,24 +47,21 @@ namespace IxsaLia.View.ServiceManage
         {
             try
             {
-                string message;
-                using (Gallator.ServiceClient client = new Gallator.ServiceClient())
+                string message = FrmFirstConfig.Call(client =>
                 {
                     Gallator.DataStatus status = client.CheckInfo(_User, _Pass, _LockNumber);
-                    message = FrmFirstConfig.ResultMessage(status.Result);
-                    if (status.Result == Gallator.ResultCode.OK)
+                    if (status.Result != Gallator.ResultCode.OK)
+                        return FrmFirstConfig.ResultMessage(status.Result);
+                    string result = "";
+                    string[] tables = { "Customer", "Part" }, titles = { "طرف حساب ها", "کالاها" };
+                    for (int i = 0; i < tables.Length; i++)
                     {
-                        message = "";
-                        string[] tables = { "Customer", "Part" }, titles = { "طرف حساب ها", "کالاها" };
-                        for (int i = 0; i < tables.Length; i++)
-                        {
-                            string table = tables[i];
-                            client.DeleteDataBase(table, _LockNumber);
-                            status = client.GetAndInsertData(_LockNumber, new Gallator.JsData { TableName = table, Data = JsonConvert.SerializeObject(Connection.ExecuteMyQuery("select * from " + table)) });
-                            message += titles[i] + " : " + FrmFirstConfig.ResultMessage(status.Result) + "\n";
-                        }
+                        client.DeleteDataBase(tables[i], _LockNumber);
+                        status = client.GetAndInsertData(_LockNumber, new Gallator.JsData { TableName = tables[i], Data = JsonConvert.SerializeObject(Connection.ExecuteMyQuery("select * from " + tables[i])) });
+                        result += titles[i] + " : " + FrmFirstConfig.ResultMessage(status.Result) + "\n";
                     }
-                }
+                    return result;
+                });
                 global::View.MyMessageBox.Show(message, "", global::View.MyMessageBox.Icon.Info, global::View.MyMessageBox.MessageType.OK);
             }
             catch (Exception ex)
