@@ -78,6 +78,7 @@ namespace IxsaLia.Tests
         public void FirstConfigSendsTheTablesZipped()
         {
             Assert.Equal("عملیات با موفقیت انجام شد", Job4(true, "secret", "1001"));
+            Properties.Settings.Default.Reload();
             Assert.False(Properties.Settings.Default.IsFirst);
             string zip = Path.Combine(data, "1001", "1001.zip");
             Assert.Contains("علی رضایی", Entry(zip, "Customer.json"));
