@@ -244,7 +244,8 @@ namespace jalneTix.View.Cheque.PrintCheque
             0,
             0});
             this.nudWidth.Name = "nudWidth";
-            this.nudWidth.Size = new System.Drawing.Size(75, 30);
+            this.nudWidth.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.nudWidth.Size = new System.Drawing.Size(85, 30);
             this.nudWidth.TabIndex = 3;
             this.nudWidth.Value = new decimal(new int[] {
             1750,
@@ -255,7 +256,7 @@ namespace jalneTix.View.Cheque.PrintCheque
             // 
             // lblHeight
             // 
-            this.lblHeight.Location = new System.Drawing.Point(720, 40);
+            this.lblHeight.Location = new System.Drawing.Point(730, 40);
             this.lblHeight.Name = "lblHeight";
             this.lblHeight.Size = new System.Drawing.Size(55, 28);
             this.lblHeight.TabIndex = 0;
@@ -269,7 +270,7 @@ namespace jalneTix.View.Cheque.PrintCheque
             0,
             0,
             65536});
-            this.nudHeight.Location = new System.Drawing.Point(775, 38);
+            this.nudHeight.Location = new System.Drawing.Point(785, 38);
             this.nudHeight.Maximum = new decimal(new int[] {
             200,
             0,
@@ -281,7 +282,8 @@ namespace jalneTix.View.Cheque.PrintCheque
             0,
             0});
             this.nudHeight.Name = "nudHeight";
-            this.nudHeight.Size = new System.Drawing.Size(75, 30);
+            this.nudHeight.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.nudHeight.Size = new System.Drawing.Size(85, 30);
             this.nudHeight.TabIndex = 4;
             this.nudHeight.Value = new decimal(new int[] {
             8,
@@ -294,7 +296,7 @@ namespace jalneTix.View.Cheque.PrintCheque
             // 
             this.chkActive.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chkActive.Checked = true;
-            this.chkActive.Location = new System.Drawing.Point(860, 38);
+            this.chkActive.Location = new System.Drawing.Point(880, 38);
             this.chkActive.Name = "chkActive";
             this.chkActive.Size = new System.Drawing.Size(100, 30);
             this.chkActive.TabIndex = 5;
@@ -537,7 +539,7 @@ namespace jalneTix.View.Cheque.PrintCheque
             // 
             this.lblFieldW.Location = new System.Drawing.Point(10, 66);
             this.lblFieldW.Name = "lblFieldW";
-            this.lblFieldW.Size = new System.Drawing.Size(62, 28);
+            this.lblFieldW.Size = new System.Drawing.Size(58, 28);
             this.lblFieldW.TabIndex = 0;
             this.lblFieldW.Text = "عرض :";
             // 
@@ -549,14 +551,15 @@ namespace jalneTix.View.Cheque.PrintCheque
             0,
             0,
             65536});
-            this.nudFieldW.Location = new System.Drawing.Point(72, 64);
+            this.nudFieldW.Location = new System.Drawing.Point(68, 64);
             this.nudFieldW.Maximum = new decimal(new int[] {
             200,
             0,
             0,
             0});
             this.nudFieldW.Name = "nudFieldW";
-            this.nudFieldW.Size = new System.Drawing.Size(70, 30);
+            this.nudFieldW.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.nudFieldW.Size = new System.Drawing.Size(80, 30);
             this.nudFieldW.TabIndex = 1;
             this.nudFieldW.Value = new decimal(new int[] {
             5,
@@ -566,9 +569,9 @@ namespace jalneTix.View.Cheque.PrintCheque
             // 
             // lblFieldH
             // 
-            this.lblFieldH.Location = new System.Drawing.Point(154, 66);
+            this.lblFieldH.Location = new System.Drawing.Point(156, 66);
             this.lblFieldH.Name = "lblFieldH";
-            this.lblFieldH.Size = new System.Drawing.Size(62, 28);
+            this.lblFieldH.Size = new System.Drawing.Size(58, 28);
             this.lblFieldH.TabIndex = 0;
             this.lblFieldH.Text = "ارتفاع :";
             // 
@@ -580,14 +583,15 @@ namespace jalneTix.View.Cheque.PrintCheque
             0,
             0,
             65536});
-            this.nudFieldH.Location = new System.Drawing.Point(216, 64);
+            this.nudFieldH.Location = new System.Drawing.Point(214, 64);
             this.nudFieldH.Maximum = new decimal(new int[] {
             200,
             0,
             0,
             0});
             this.nudFieldH.Name = "nudFieldH";
-            this.nudFieldH.Size = new System.Drawing.Size(70, 30);
+            this.nudFieldH.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.nudFieldH.Size = new System.Drawing.Size(80, 30);
             this.nudFieldH.TabIndex = 2;
             this.nudFieldH.Value = new decimal(new int[] {
             80,
@@ -597,9 +601,9 @@ namespace jalneTix.View.Cheque.PrintCheque
             // 
             // lblChar
             // 
-            this.lblChar.Location = new System.Drawing.Point(298, 66);
+            this.lblChar.Location = new System.Drawing.Point(302, 66);
             this.lblChar.Name = "lblChar";
-            this.lblChar.Size = new System.Drawing.Size(62, 28);
+            this.lblChar.Size = new System.Drawing.Size(58, 28);
             this.lblChar.TabIndex = 0;
             this.lblChar.Text = "کاراکتر :";
             // 
@@ -612,22 +616,23 @@ namespace jalneTix.View.Cheque.PrintCheque
             // 
             // lblCharBegin
             // 
-            this.lblCharBegin.Location = new System.Drawing.Point(417, 66);
+            this.lblCharBegin.Location = new System.Drawing.Point(413, 66);
             this.lblCharBegin.Name = "lblCharBegin";
-            this.lblCharBegin.Size = new System.Drawing.Size(62, 28);
+            this.lblCharBegin.Size = new System.Drawing.Size(58, 28);
             this.lblCharBegin.TabIndex = 0;
             this.lblCharBegin.Text = "ابتدا :";
             // 
             // nudCharBegin
             // 
-            this.nudCharBegin.Location = new System.Drawing.Point(479, 64);
+            this.nudCharBegin.Location = new System.Drawing.Point(471, 64);
             this.nudCharBegin.Maximum = new decimal(new int[] {
             200,
             0,
             0,
             0});
             this.nudCharBegin.Name = "nudCharBegin";
-            this.nudCharBegin.Size = new System.Drawing.Size(70, 30);
+            this.nudCharBegin.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.nudCharBegin.Size = new System.Drawing.Size(80, 30);
             this.nudCharBegin.TabIndex = 4;
             this.nudCharBegin.Value = new decimal(new int[] {
             0,
@@ -637,22 +642,23 @@ namespace jalneTix.View.Cheque.PrintCheque
             // 
             // lblCharEnd
             // 
-            this.lblCharEnd.Location = new System.Drawing.Point(561, 66);
+            this.lblCharEnd.Location = new System.Drawing.Point(559, 66);
             this.lblCharEnd.Name = "lblCharEnd";
-            this.lblCharEnd.Size = new System.Drawing.Size(62, 28);
+            this.lblCharEnd.Size = new System.Drawing.Size(58, 28);
             this.lblCharEnd.TabIndex = 0;
             this.lblCharEnd.Text = "انتها :";
             // 
             // nudCharEnd
             // 
-            this.nudCharEnd.Location = new System.Drawing.Point(623, 64);
+            this.nudCharEnd.Location = new System.Drawing.Point(617, 64);
             this.nudCharEnd.Maximum = new decimal(new int[] {
             200,
             0,
             0,
             0});
             this.nudCharEnd.Name = "nudCharEnd";
-            this.nudCharEnd.Size = new System.Drawing.Size(70, 30);
+            this.nudCharEnd.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.nudCharEnd.Size = new System.Drawing.Size(80, 30);
             this.nudCharEnd.TabIndex = 5;
             this.nudCharEnd.Value = new decimal(new int[] {
             0,
