@@ -506,7 +506,6 @@ namespace jalneTix.View.Cheque.PrintCheque
             this.pnlCheque.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.pnlCheque.Location = new System.Drawing.Point(0, 0);
             this.pnlCheque.Name = "pnlCheque";
-            this.pnlCheque.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.pnlCheque.Size = new System.Drawing.Size(661, 302);
             this.pnlCheque.TabIndex = 0;
             // 

@@ -70,7 +70,6 @@ namespace jalneTix.View.Cheque.PrintCheque
                 foreach (PaperSize paper in new PrinterSettings { PrinterName = printer }.PaperSizes)
                     cmbPaper.Items.Add(paper);
 
-            nudSize_ValueChanged(null, null);
             if (_PrintCode == -1)
                 foreach (string[] f in Fields.Take(4))
                     AddField(NewField(f[0], f[1], f[2]));
