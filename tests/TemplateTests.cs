@@ -26,15 +26,6 @@ namespace IxsaLia.Tests
             return Ui.Get<Panel>(editor, "pnlCheque").Controls.OfType<UCPrintField>().FirstOrDefault(p => p.Field.FieldNameInReport == FieldNameInReport);
         }
 
-        /// <summary>
-        /// Runs a click that opens a modal form after the current answer returns: the helper's
-        /// timer does not tick again inside its own answer under Mono, so the new form would wait.
-        /// </summary>
-        static void Later(Form f, Action action)
-        {
-            f.BeginInvoke(action);
-        }
-
         static int Insert(string name, List<DatabaseFiled> fields)
         {
             return PrintChequeCls.InsertScale(name, 8, 17.5f, "", "", true, fields, false, false, false, false, false, false,
@@ -55,18 +46,15 @@ namespace IxsaLia.Tests
                 {
                     FlowLayoutPanel list = Ui.Get<FlowLayoutPanel>(f, "pnlTemplates");
                     before = list.Controls.Count;
-                    Later(f, () =>
-                    {
-                        Ui.Click(f, "btnNew");
-                        after = list.Controls.Count;
-                        UCShowChequeTemplate uc = list.Controls.OfType<UCShowChequeTemplate>().Single(p => Ui.Get<Label>(p, "lblName").Text == name);
-                        template = PrintChequeCls.GetTemplateByPrintCode(uc.PrintCode);
-                        fields = PrintChequeCls.GetPrintFieldByPrintCode(uc.PrintCode);
-                        Ui.Click(uc, "btnDelete");
-                        left = list.Controls.Count;
-                        deleted = PrintChequeCls.GetTemplateByPrintCode(uc.PrintCode);
-                        f.Close();
-                    });
+                    Ui.Click(f, "btnNew");
+                    after = list.Controls.Count;
+                    UCShowChequeTemplate uc = list.Controls.OfType<UCShowChequeTemplate>().Single(p => Ui.Get<Label>(p, "lblName").Text == name);
+                    template = PrintChequeCls.GetTemplateByPrintCode(uc.PrintCode);
+                    fields = PrintChequeCls.GetPrintFieldByPrintCode(uc.PrintCode);
+                    Ui.Click(uc, "btnDelete");
+                    left = list.Controls.Count;
+                    deleted = PrintChequeCls.GetTemplateByPrintCode(uc.PrintCode);
+                    f.Close();
                 }
                 else
                 {
@@ -122,7 +110,8 @@ namespace IxsaLia.Tests
                 if (f is FrmAddChequeTemplate)
                 {
                     Ui.Get<TextBox>(f, "txtName").Text = name;
-                    Later(f, () => { Ui.Click(f, "btnSave"); f.Close(); });
+                    Ui.Click(f, "btnSave");
+                    f.Close();
                 }
                 else
                 {
