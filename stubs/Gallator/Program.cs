@@ -88,7 +88,7 @@ static class Program
     {
         GallatorService.Root = Directory.CreateDirectory(args[0]).FullName;
         var address = new Uri("http://127.0.0.1:" + (args.Length > 1 ? args[1] : "8733") + "/GallatorService");
-        var binding = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue, MaxBufferSize = int.MaxValue };
+        var binding = new BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue, MaxBufferSize = int.MaxValue, HostNameComparisonMode = HostNameComparisonMode.Exact };
         binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
         binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
         binding.ReaderQuotas.MaxBytesPerRead = int.MaxValue;
