@@ -1,6 +1,7 @@
 using System;
 using System.Data.SqlClient;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Windows.Forms;
 using IxsaLia.View.ServiceManage;
@@ -59,19 +60,11 @@ namespace IxsaLia.Tests
             return shown;
         }
 
-        /// <summary>
-        /// An entry of the zip, read with the framework's ZipArchive (the test project does not
-        /// reference System.IO.Compression, so it is reached by reflection).
-        /// </summary>
         static string Entry(string zipFile, string name)
         {
-            Type type = Type.GetType("System.IO.Compression.ZipArchive, System.IO.Compression, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089");
-            using (IDisposable zip = (IDisposable)Activator.CreateInstance(type, File.OpenRead(zipFile)))
-            {
-                object entry = type.GetMethod("GetEntry").Invoke(zip, new object[] { name });
-                using (StreamReader reader = new StreamReader((Stream)entry.GetType().GetMethod("Open").Invoke(entry, null)))
-                    return reader.ReadToEnd();
-            }
+            using (ZipArchive zip = ZipFile.OpenRead(zipFile))
+            using (StreamReader reader = new StreamReader(zip.GetEntry(name).Open()))
+                return reader.ReadToEnd();
         }
 
         [Fact]
