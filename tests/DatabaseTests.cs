@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using jalneTix.App_Data;
@@ -16,17 +15,6 @@ namespace IxsaLia.Tests
     public class DatabaseTests
     {
         public DatabaseTests() { StandIns.SqlServer(); }
-
-        static void Execute(string sql, params object[] values)
-        {
-            using (SqlConnection con = new SqlConnection(Connection.ConName))
-            using (SqlCommand cmd = new SqlCommand(sql, con))
-            {
-                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                con.Open();
-                cmd.ExecuteNonQuery();
-            }
-        }
 
         static List<DatabaseFiled> Fields(params string[] names)
         {
@@ -70,8 +58,8 @@ namespace IxsaLia.Tests
         [Fact]
         public void OnlyPayableChequesAreOffered()
         {
-            Execute("INSERT INTO Cheque (Serial, ChBankName, Value, PersianDate, DarVajh, Comment, ChequeType) VALUES (@p0, 'ملی', 900, '1403/01/01', 'x', '', @p1)", "recv-1", 1);
-            Execute("INSERT INTO Cheque (Serial, ChBankName, Value, PersianDate, DarVajh, Comment, ChequeType) VALUES (@p0, 'ملی', 3000000000, '1403/02/02', 'حسن', 'وام', @p1)", "pay-1", 2);
+            StandIns.Execute("INSERT INTO Cheque (Serial, ChBankName, Value, PersianDate, DarVajh, Comment, ChequeType) VALUES (@p0, 'ملی', 900, '1403/01/01', 'x', '', @p1)", "recv-1", 1);
+            StandIns.Execute("INSERT INTO Cheque (Serial, ChBankName, Value, PersianDate, DarVajh, Comment, ChequeType) VALUES (@p0, 'ملی', 3000000000, '1403/02/02', 'حسن', 'وام', @p1)", "pay-1", 2);
 
             DataRow[] offered = PrintChequeCls.ShowChequeForPrintCheque().Rows.OfType<DataRow>().ToArray();
             Assert.DoesNotContain(offered, r => r["Serial"].ToString() == "recv-1");
@@ -84,9 +72,9 @@ namespace IxsaLia.Tests
         [Fact]
         public void NetworkFlagIsReadFromCondition()
         {
-            Execute("UPDATE condition SET Network_Active = @p0", true);
+            StandIns.Execute("UPDATE condition SET Network_Active = @p0", true);
             Assert.True(Connection.GetIsNet());
-            Execute("UPDATE condition SET Network_Active = @p0", false);
+            StandIns.Execute("UPDATE condition SET Network_Active = @p0", false);
             Assert.False(Connection.GetIsNet());
         }
 

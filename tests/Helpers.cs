@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -107,6 +108,20 @@ namespace IxsaLia.Tests
             int port = new GallatorServiceDebug.ServiceClient().Endpoint.Address.Uri.Port;
             Start("mono", Path.Combine(Root, "stubs/Gallator/bin/Debug/net48/Gallator.exe") + " " + serviceData + " " + port);
             return serviceData;
+        }
+
+        /// <summary>
+        /// Runs one statement on the program's database, its values bound as @p0, @p1, ...
+        /// </summary>
+        public static void Execute(string sql, params object[] values)
+        {
+            using (SqlConnection con = new SqlConnection(jalneTix.App_Data.Connection.ConName))
+            using (SqlCommand cmd = new SqlCommand(sql, con))
+            {
+                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                con.Open();
+                cmd.ExecuteNonQuery();
+            }
         }
 
         static string TempFolder()

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -58,15 +57,8 @@ namespace IxsaLia.Tests
         /// <summary>A payable cheque; returns its serial.</summary>
         static string Cheque(long value, string date)
         {
-            using (var con = new SqlConnection(Connection.ConName))
-            using (var cmd = new SqlCommand("INSERT INTO Cheque (Serial, ChBankName, Value, PersianDate, DarVajh, Comment, ChequeType) VALUES (@Serial, 'ملت', @Value, @Date, 'علی رضایی', 'اجاره', 2)", con))
-            {
-                cmd.Parameters.AddWithValue("@Serial", (++lastSerial).ToString());
-                cmd.Parameters.AddWithValue("@Value", value);
-                cmd.Parameters.AddWithValue("@Date", date);
-                con.Open();
-                cmd.ExecuteNonQuery();
-            }
+            StandIns.Execute("INSERT INTO Cheque (Serial, ChBankName, Value, PersianDate, DarVajh, Comment, ChequeType) VALUES (@p0, 'ملت', @p1, @p2, 'علی رضایی', 'اجاره', 2)",
+                (++lastSerial).ToString(), value, date);
             return lastSerial.ToString();
         }
 

@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -22,20 +21,9 @@ namespace IxsaLia.Tests
             StandIns.SqlServer();
             data = StandIns.WebService();
             File.WriteAllText(Path.Combine(data, "accounts.txt"), "1001\tadmin\tsecret\n");
-            Insert("insert into Customer (Code, Name, Tel) values (@p0, @p1, @p2)", 1, "علی رضایی", "09121234567");
-            Insert("insert into Part (Code, Name, Price) values (@p0, @p1, @p2)", 1, "پیچ", 25000L);
+            StandIns.Execute("insert into Customer (Code, Name, Tel) values (@p0, @p1, @p2)", 1, "علی رضایی", "09121234567");
+            StandIns.Execute("insert into Part (Code, Name, Price) values (@p0, @p1, @p2)", 1, "پیچ", 25000L);
             return data;
-        }
-
-        static void Insert(string sql, params object[] values)
-        {
-            using (SqlConnection con = new SqlConnection(jalneTix.App_Data.Connection.ConName))
-            using (SqlCommand cmd = new SqlCommand(sql, con))
-            {
-                for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                con.Open();
-                cmd.ExecuteNonQuery();
-            }
         }
 
         /// <summary>
