@@ -171,6 +171,23 @@ namespace IxsaLia.Tests
         }
 
         [Fact]
+        public void PageDownInSearchMovesTheCurrentRow()
+        {
+            for (int i = 0; i < 30; i++) Cheque(2000 + i, "1403/02/01");
+            int current = -1, selected = -1;
+            Ui.Run(() => Ui.Main("2"), f =>
+            {
+                var grid = Ui.Get<DataGridView>(f, "gridCheque");
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Ui.Get<TextBox>(f, "txtSearch"), new object[] { new KeyEventArgs(Keys.PageDown) });
+                current = grid.CurrentRow.Index;
+                selected = grid.SelectedRows[0].Index;
+                f.Close();
+            });
+            Assert.NotEqual(0, selected);
+            Assert.Equal(selected, current);
+        }
+
+        [Fact]
         public void MissingReportFileStopsThePrint()
         {
             string name = Template("pc-missing");

@@ -124,6 +124,34 @@ namespace IxsaLia.Tests
         }
 
         [Fact]
+        public void EditorStaysOpenWhenTheDatabaseRefusesTheEdit()
+        {
+            StandIns.SqlServer();
+            bool closedBySave = false;
+            int code = Insert(NewName(), new List<DatabaseFiled>());
+            try
+            {
+                Ui.Run(() => new FrmAddChequeTemplate(code).ShowDialog(), f =>
+                {
+                    if (f is FrmAddChequeTemplate)
+                    {
+                        StandIns.Execute("ALTER TABLE PrintChequeField RENAME TO PrintChequeFieldAway");
+                        bool closing = false;
+                        f.FormClosing += (s, e) => closing = true;
+                        Ui.Click(f, "btnSave");
+                        closedBySave = closing;
+                    }
+                    f.Close();
+                });
+            }
+            finally
+            {
+                StandIns.Execute("ALTER TABLE PrintChequeFieldAway RENAME TO PrintChequeField");
+            }
+            Assert.False(closedBySave);
+        }
+
+        [Fact]
         public void MovedFieldIsStoredInCm()
         {
             StandIns.SqlServer();

@@ -406,11 +406,11 @@ namespace Controller
                 decimal output;
                 if (decimal.TryParse(txt.Text, out output))
                 {
-                    txt.SelectionStart = txt.Text.Length;
                     // Adds group separators from the current culture, e.g. 1234567 becomes
                     // "1,234,567". Any fractional part is rounded away.
                     string amount = output.ToString("#,###");
                     txt.Text = amount;
+                    txt.SelectionStart = txt.Text.Length;
                 }
             };
 
@@ -554,7 +554,7 @@ namespace Controller
                 n = Current + Formula;
             }
             grid.Rows[n].Selected = true;
-            grid.Rows[n].Cells.OfType<DataGridViewCell>().FirstOrDefault(p => p.Visible).Selected = true;
+            grid.CurrentCell = grid.Rows[n].Cells.OfType<DataGridViewCell>().FirstOrDefault(p => p.Visible);
             grid.FirstDisplayedScrollingRowIndex = n;
             GridSelected g = GridSelecteds.FirstOrDefault(p => p.Grid.Name == grid.Name);
 
@@ -579,7 +579,7 @@ namespace Controller
                 int wp = grid.CurrentRow.Index - 1;
                 if (wp < 0) return;
                 grid.Rows[wp].Selected = true;
-                grid.Rows[wp].Cells.OfType<DataGridViewCell>().FirstOrDefault(p => p.Visible).Selected = true;
+                grid.CurrentCell = grid.Rows[wp].Cells.OfType<DataGridViewCell>().FirstOrDefault(p => p.Visible);
                 GridSelected g = GridSelecteds.FirstOrDefault(p => p.Grid.Name == grid.Name);
 
                 RiseEvent(grid, "EVENT_DATAGRIDVIEWCELLCLICK", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, wp));
@@ -601,7 +601,7 @@ namespace Controller
                 int wp = grid.CurrentRow.Index + 1;
                 if (wp >= grid.RowCount) return;
                 grid.Rows[wp].Selected = true;
-                grid.Rows[wp].Cells.OfType<DataGridViewCell>().FirstOrDefault(p => p.Visible).Selected = true;
+                grid.CurrentCell = grid.Rows[wp].Cells.OfType<DataGridViewCell>().FirstOrDefault(p => p.Visible);
                 GridSelected g = GridSelecteds.FirstOrDefault(p => p.Grid.Name == grid.Name);
 
                 RiseEvent(grid, "EVENT_DATAGRIDVIEWCELLCLICK", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, wp));
@@ -683,9 +683,9 @@ namespace Controller
                 decimal output;
                 if (decimal.TryParse(txt.Text, out output))
                 {
-                    txt.SelectionStart = txt.Text.Length;
                     string amount = output.ToString("#,###");
                     txt.Text = amount;
+                    txt.SelectionStart = txt.Text.Length;
                 }
             };
 

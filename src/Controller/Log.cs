@@ -45,7 +45,7 @@ namespace Controller
             string formName = (string)dt[3];
             string layername = (string)dt[4];
 
-            StreamWriter streamWriter;
+            StreamWriter streamWriter = null;
             string savePath = "log.log";
             StringBuilder message = new StringBuilder();
             try
@@ -95,6 +95,7 @@ namespace Controller
             }
             catch
             {
+                if (streamWriter != null) streamWriter.Close();
                 streamWriter = File.AppendText("===========");
                 streamWriter.Close();
 
@@ -160,6 +161,8 @@ namespace Controller
                             File.Delete(source);
                             File.Move(temp, source);
                         }
+                        else
+                            File.Delete(temp);
                     }
                 }
 

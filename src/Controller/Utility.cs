@@ -146,8 +146,8 @@ namespace Controller
         {
             try
             {
-                TcpClient client = new System.Net.Sockets.TcpClient(_HostURI, _PortNumber);
-                return true;
+                using (TcpClient client = new System.Net.Sockets.TcpClient(_HostURI, _PortNumber))
+                    return true;
             }
             catch (Exception ex)
             {
@@ -321,7 +321,7 @@ namespace Controller
                 return "0";
             else if (Price == string.Empty)
                 return string.Empty;
-            return String.Format("{0:#,###0}", Price);
+            return String.Format("{0:#,###0}", Convert.ToInt64(Price.Replace(",", "")));
         }
         /// <summary>
         /// Bound to the calling thread's dispatcher, so it must be created on the thread that
@@ -353,6 +353,17 @@ namespace Controller
         }
 
         /// <summary>
+        /// Holds each delay timer until it fires; a timer that nothing references can be collected
+        /// before then.
+        /// </summary>
+        static readonly HashSet<Timer> DelayTimers = new HashSet<Timer>();
+        static void DelayFired(Action<object> target, object timer)
+        {
+            lock (DelayTimers) DelayTimers.Remove((Timer)timer);
+            target(timer);
+        }
+
+        /// <summary>
         /// The new thread only creates a one-shot System.Threading.Timer and then ends. target
         /// later runs on a thread-pool thread and receives the Timer itself as its argument.
         /// Minutes must stay below 35,792 so the delay in milliseconds fits in an int.
@@ -361,7 +372,8 @@ namespace Controller
         {
             Thread thread = new Thread(() =>
             {
-                var timer = new Timer(target.Invoke);
+                var timer = new Timer(state => DelayFired(target, state));
+                lock (DelayTimers) DelayTimers.Add(timer);
                 int dueTime = (int)(DateTime.Now.AddMinutes(Minutes) - DateTime.Now).TotalMilliseconds;
                 timer.Change(dueTime, -1);
             });
@@ -377,7 +389,8 @@ namespace Controller
         {
             Thread thread = new Thread(() =>
             {
-                var timer = new Timer(target.Invoke);
+                var timer = new Timer(state => DelayFired(target, state));
+                lock (DelayTimers) DelayTimers.Add(timer);
                 int dueTime = (int)(DateTime.Now.AddSeconds(Seconds) - DateTime.Now).TotalMilliseconds;
                 timer.Change(dueTime, -1);
             });
@@ -388,7 +401,8 @@ namespace Controller
         {
             Thread thread = new Thread(() =>
             {
-                var timer = new Timer(target.Invoke);
+                var timer = new Timer(state => DelayFired(target, state));
+                lock (DelayTimers) DelayTimers.Add(timer);
                 int dueTime = 100;
                 timer.Change(dueTime, -1);
             });
@@ -403,7 +417,8 @@ namespace Controller
         {
             Thread thread = new Thread(() =>
             {
-                var timer = new Timer(target.Invoke);
+                var timer = new Timer(state => DelayFired(target, state));
+                lock (DelayTimers) DelayTimers.Add(timer);
                 int dueTime = (int)(DateTime.Now.AddSeconds(Seconds) - DateTime.Now).TotalMilliseconds;
                 timer.Change(dueTime, -1);
             });
@@ -418,7 +433,8 @@ namespace Controller
         {
             Thread thread = new Thread(() =>
             {
-                var timer = new Timer(target.Invoke);
+                var timer = new Timer(state => DelayFired(target, state));
+                lock (DelayTimers) DelayTimers.Add(timer);
                 int dueTime = (int)(DateTime.Now.AddMinutes(Minutes) - DateTime.Now).TotalMilliseconds;
                 timer.Change(dueTime, -1);
             });
@@ -1071,12 +1087,13 @@ namespace Controller
             return new DateTime(Convert.ToInt32(Date.Substring(0, 4)), Convert.ToInt32(Date.Substring(5, 2)), Convert.ToInt32(Date.Substring(8, 2)), DateTime.Now.Hour, DateTime.Now.Minute, DateTime.Now.Second, new PersianCalendar());
         }
         /// <summary>
-        /// The pattern accepts years 1200–1599, months 1–12 and days 1–31. On failure, result is
+        /// The pattern accepts years 1200–1599, months 01–12 and days 01–31 and nothing around them,
+        /// as ConvertPersianToDateTime cuts the parts at fixed positions. On failure, result is
         /// DateTime.MinValue.
         /// </summary>
         public static bool MyTryParse(string s, out DateTime result)
         {
-            if (!Regex.IsMatch(s, @"(?:1[2-5]\d{2})\/(?:0?[1-9]|1[0-2])\/(?:0?[1-9]|[12][0-9]|3[01])$"))
+            if (!Regex.IsMatch(s, @"^(?:1[2-5]\d{2})\/(?:0[1-9]|1[0-2])\/(?:0[1-9]|[12][0-9]|3[01])$"))
             {
                 result = DateTime.MinValue;
                 return false;

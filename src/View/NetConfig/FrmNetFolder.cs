@@ -34,8 +34,8 @@ namespace View.NetConfig
             if (!System.Interfaces.Checkrequirements(this.Controls))
                 return;
 
-            PrintChequeCls.UpdateNetFolderSetting(txtServerName.Text.Trim(), txtNameFolder.Text.Trim(), txtUserName.Text.Trim(), txtPassWord.Text);
-            MyMessageBox.Show("تنظیمات ذخیره شد", "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK);
+            if (PrintChequeCls.UpdateNetFolderSetting(txtServerName.Text.Trim(), txtNameFolder.Text.Trim(), txtUserName.Text.Trim(), txtPassWord.Text) != null)
+                MyMessageBox.Show("تنظیمات ذخیره شد", "", MyMessageBox.Icon.Info, MyMessageBox.MessageType.OK);
         }
 
         private void btnReturn_Click(object sender, EventArgs e)

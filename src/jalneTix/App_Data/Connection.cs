@@ -138,6 +138,8 @@ namespace jalneTix.App_Data
             {
                 case SqlDbType.Char:
                 case SqlDbType.DateTime:
+                case SqlDbType.SmallDateTime:
+                case SqlDbType.UniqueIdentifier:
                 case SqlDbType.NChar:
                 case SqlDbType.NText:
                 case SqlDbType.NVarChar:
@@ -293,7 +295,7 @@ namespace jalneTix.App_Data
                             sql.AppendLine((sp.Direction == ParameterDirection.Output ? "null" : sp.ParameterValueForSQL()) + ";");
                         }
                     }
-                    sql.AppendLine("exec [" + sc.CommandText + "]");
+                    sql.AppendLine("exec @return_value = [" + sc.CommandText + "]");
 
                     foreach (SqlParameter sp in sc.Parameters)
                     {

@@ -33,6 +33,9 @@ namespace jalneTix.App_Data
             }
             return returntable;
         }
+        /// <summary>
+        /// Null when the database refuses the update; the error is logged and shown.
+        /// </summary>
         public static DataTable UpdateNetFolderSetting(string ServerName, string NameFolder, string UserName, string PassWord)
         {
             SqlCommand cmd = new SqlCommand("sp_PrintCheque", Connection.con);
@@ -53,6 +56,7 @@ namespace jalneTix.App_Data
             catch (Exception ex)
             {
                 Controller.Log.LogFile(ex, "", "", "", "", ex.Message);
+                return null;
             }
             finally
             {
@@ -263,7 +267,10 @@ namespace jalneTix.App_Data
             }
             return Code;
         }
-        internal static void UpdateScale(int PrintCode, string PrintName, float SizeH, float SizeW, string MrtFileAddress, string ImgFileAddress, bool IsActive, List<DatabaseFiled> DatabaseFields
+        /// <summary>
+        /// False when the database refuses the update; the error is logged and shown.
+        /// </summary>
+        internal static bool UpdateScale(int PrintCode, string PrintName, float SizeH, float SizeW, string MrtFileAddress, string ImgFileAddress, bool IsActive, List<DatabaseFiled> DatabaseFields
             , bool ValueInWord, bool ValueInToman, bool NegativePerPherzh, bool NegativeValue, bool PerPherzh, bool NotHavaleh
             , string ValueRight, string ValueLeft, string PherazhRight, string PherazhLeft
             , bool DateInWord, bool MixTomanInWord, int RawKind, string PaperName, bool IsNewCheq, bool IsPriceLeft)
@@ -308,12 +315,13 @@ namespace jalneTix.App_Data
             catch (Exception ex)
             {
                 Controller.Log.LogFile(ex, "", "", "", "", ex.Message);
-                
+                return false;
             }
             finally
             {
                 Connection.con.Close();
             }
+            return true;
         }
         public static DataTable IsAnyByName(int PrintCode, string FileName)
         {

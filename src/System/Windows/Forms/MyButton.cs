@@ -23,7 +23,7 @@ namespace System.Windows.Forms
             FlatAppearance.MouseOverBackColor = Color.PowderBlue;
             FlatStyle = FlatStyle.Flat;
             // Flat style is required for the FlatAppearance colours above to have any effect.
-            Font = new Font("B Yekan, 9.75pt, style=Bold", 11.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(178)));
+            Font = new Font("B Yekan", 11.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(178)));
             ImageAlign = Drawing.ContentAlignment.MiddleRight;
             UseVisualStyleBackColor = false;
         }

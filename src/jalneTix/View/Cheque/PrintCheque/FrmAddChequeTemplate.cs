@@ -312,17 +312,20 @@ namespace jalneTix.View.Cheque.PrintCheque
             }
             SaveReport(exe + mrt, exe + img, w, h, fields);
 
+            // A refused save has been shown to the user; the editor stays open with their work.
+            bool saved;
             if (_PrintCode == -1)
-                PrintChequeCls.InsertScale(name, h, w, mrt, img, chkActive.Checked, fields,
+                saved = PrintChequeCls.InsertScale(name, h, w, mrt, img, chkActive.Checked, fields,
                     chkValueInWord.Checked, chkValueInToman.Checked, chkNegativePerPherzh.Checked, chkNegativeValue.Checked, chkPerPherzh.Checked, chkNotHavaleh.Checked,
                     txtValueRight.Text, txtValueLeft.Text, txtPherazhRight.Text, txtPherazhLeft.Text,
-                    chkDateInWord.Checked, chkMixTomanInWord.Checked, _RawKind, _PaperName, chkIsNewCheq.Checked, chkIsPriceLeft.Checked);
+                    chkDateInWord.Checked, chkMixTomanInWord.Checked, _RawKind, _PaperName, chkIsNewCheq.Checked, chkIsPriceLeft.Checked) != -1;
             else
-                PrintChequeCls.UpdateScale(_PrintCode, name, h, w, mrt, img, chkActive.Checked, fields,
+                saved = PrintChequeCls.UpdateScale(_PrintCode, name, h, w, mrt, img, chkActive.Checked, fields,
                     chkValueInWord.Checked, chkValueInToman.Checked, chkNegativePerPherzh.Checked, chkNegativeValue.Checked, chkPerPherzh.Checked, chkNotHavaleh.Checked,
                     txtValueRight.Text, txtValueLeft.Text, txtPherazhRight.Text, txtPherazhLeft.Text,
                     chkDateInWord.Checked, chkMixTomanInWord.Checked, _RawKind, _PaperName, chkIsNewCheq.Checked, chkIsPriceLeft.Checked);
-            this.Close();
+            if (saved)
+                this.Close();
         }
 
         /// <summary>
