@@ -4,7 +4,6 @@ using Gallator = IxsaLia.GallatorServiceDebug;
 using Gallator = IxsaLia.GallatorServiceRelease;
 #endif
 using System;
-using System.Data;
 using System.IO;
 using System.IO.Compression;
 using System.Threading.Tasks;
@@ -17,6 +16,16 @@ namespace IxsaLia.View.ServiceManage
     public partial class FrmFirstConfig : Form
     {
         string _LockNumber;
+
+        /// <summary>
+        /// The tables the phone app gets, each sent as its rows in JSON.
+        /// </summary>
+        internal static readonly string[] Tables = { "Customer", "Part" };
+
+        internal static string TableJson(string Table)
+        {
+            return JsonConvert.SerializeObject(Connection.ExecuteMyQuery("select * from " + Table));
+        }
 
         /// <summary>
         /// The user and password from the arguments fill the boxes, where the user may correct
@@ -81,12 +90,9 @@ namespace IxsaLia.View.ServiceManage
             {
                 using (ZipArchive zip = new ZipArchive(ms, ZipArchiveMode.Create))
                 {
-                    foreach (string table in new[] { "Customer", "Part" })
-                    {
-                        DataTable dt = Connection.ExecuteMyQuery("select * from " + table);
+                    foreach (string table in Tables)
                         using (StreamWriter writer = new StreamWriter(zip.CreateEntry(table + ".json").Open()))
-                            writer.Write(JsonConvert.SerializeObject(dt));
-                    }
+                            writer.Write(TableJson(table));
                 }
                 return ms.ToArray();
             }

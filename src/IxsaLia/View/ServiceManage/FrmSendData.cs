@@ -5,8 +5,6 @@ using Gallator = IxsaLia.GallatorServiceRelease;
 #endif
 using System;
 using System.Windows.Forms;
-using Newtonsoft.Json;
-using jalneTix.App_Data;
 
 namespace IxsaLia.View.ServiceManage
 {
@@ -53,11 +51,11 @@ namespace IxsaLia.View.ServiceManage
                     if (status.Result != Gallator.ResultCode.OK)
                         return FrmFirstConfig.ResultMessage(status.Result);
                     string result = "";
-                    string[] tables = { "Customer", "Part" }, titles = { "طرف حساب ها", "کالاها" };
+                    string[] tables = FrmFirstConfig.Tables, titles = { "طرف حساب ها", "کالاها" };
                     for (int i = 0; i < tables.Length; i++)
                     {
                         client.DeleteDataBase(tables[i], _LockNumber);
-                        status = client.GetAndInsertData(_LockNumber, new Gallator.JsData { TableName = tables[i], Data = JsonConvert.SerializeObject(Connection.ExecuteMyQuery("select * from " + tables[i])) });
+                        status = client.GetAndInsertData(_LockNumber, new Gallator.JsData { TableName = tables[i], Data = FrmFirstConfig.TableJson(tables[i]) });
                         result += titles[i] + " : " + FrmFirstConfig.ResultMessage(status.Result) + "\n";
                     }
                     return result;

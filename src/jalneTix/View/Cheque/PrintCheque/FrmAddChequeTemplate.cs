@@ -85,25 +85,7 @@ namespace jalneTix.View.Cheque.PrintCheque
         {
             DataRow row = PrintChequeCls.GetTemplateByPrintCode(_PrintCode).Rows[0];
             foreach (DataRow item in PrintChequeCls.GetPrintFieldByPrintCode(_PrintCode).Rows)
-            {
-                AddField(new DatabaseFiled
-                {
-                    FieldDescription = item["FieldDescription"].ToString(),
-                    FieldName = item["FieldName"].ToString(),
-                    FieldNameInCheque = item["FieldNameInCheque"].ToString(),
-                    FieldNameInReport = item["FieldNameInReport"].ToString(),
-                    Font = item["Font"].ToString(),
-                    IsFix = Convert.ToBoolean(item["IsFix"].ToString()),
-                    SizeH = Convert.ToSingle(item["SizeH"].ToString()),
-                    SizeW = Convert.ToSingle(item["SizeW"].ToString()),
-                    TextLeft = Convert.ToSingle(item["TextLeft"].ToString()),
-                    TextTop = Convert.ToSingle(item["TextTop"].ToString()),
-                    Char = item["Char"].ToString(),
-                    CharBegin = Convert.ToInt32(item["CharBegin"].ToString()),
-                    CharEnd = Convert.ToInt32(item["CharEnd"].ToString()),
-                    IsHide = Convert.ToBoolean(item["IsHide"].ToString()),
-                });
-            }
+                AddField(DatabaseFiled.FromRow(item));
             txtName.Text = row["PrintName"].ToString();
             nudWidth.Value = Convert.ToDecimal(row["SizeW"]);
             nudHeight.Value = Convert.ToDecimal(row["SizeH"]);

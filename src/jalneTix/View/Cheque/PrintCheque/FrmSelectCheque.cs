@@ -187,24 +187,9 @@ namespace jalneTix.View.Cheque.PrintCheque
                 int code = 0;
                 foreach (DataRow item in FieldList)
                 {
-                    DBFileds.Add(new DatabaseFiled
-                    {
-                        Code = code++,
-                        FieldDescription = item["FieldDescription"].ToString(),
-                        FieldName = item["FieldName"].ToString(),
-                        FieldNameInCheque = item["FieldNameInCheque"].ToString(),
-                        FieldNameInReport = item["FieldNameInReport"].ToString(),
-                        Font = item["Font"].ToString(),
-                        IsFix = Convert.ToBoolean(item["IsFix"].ToString()),
-                        SizeH = Convert.ToSingle(item["SizeH"].ToString()),
-                        SizeW = Convert.ToSingle(item["SizeW"].ToString()),
-                        TextLeft = Convert.ToSingle(item["TextLeft"].ToString()),
-                        TextTop = Convert.ToSingle(item["TextTop"].ToString()),
-                        Char = item["Char"].ToString(),
-                        CharBegin = Convert.ToInt32(item["CharBegin"].ToString()),
-                        CharEnd = Convert.ToInt32(item["CharEnd"].ToString()),
-                        IsHide = Convert.ToBoolean(item["IsHide"].ToString()),
-                    });
+                    DatabaseFiled field = DatabaseFiled.FromRow(item);
+                    field.Code = code++;
+                    DBFileds.Add(field);
                 }
 
                 // On an unregistered cheque, payee and comment are filled from newCheq. Giving

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 
 namespace jalneTix.View.Cheque.PrintCheque
 {
@@ -29,6 +30,29 @@ namespace jalneTix.View.Cheque.PrintCheque
 
         public bool IsHide { get; set; }
 
+        /// <summary>
+        /// One row of PrintChequeField, as sp_PrintCheque returns it.
+        /// </summary>
+        public static DatabaseFiled FromRow(DataRow item)
+        {
+            return new DatabaseFiled
+            {
+                FieldDescription = item["FieldDescription"].ToString(),
+                FieldName = item["FieldName"].ToString(),
+                FieldNameInCheque = item["FieldNameInCheque"].ToString(),
+                FieldNameInReport = item["FieldNameInReport"].ToString(),
+                Font = item["Font"].ToString(),
+                IsFix = Convert.ToBoolean(item["IsFix"].ToString()),
+                SizeH = Convert.ToSingle(item["SizeH"].ToString()),
+                SizeW = Convert.ToSingle(item["SizeW"].ToString()),
+                TextLeft = Convert.ToSingle(item["TextLeft"].ToString()),
+                TextTop = Convert.ToSingle(item["TextTop"].ToString()),
+                Char = item["Char"].ToString(),
+                CharBegin = Convert.ToInt32(item["CharBegin"].ToString()),
+                CharEnd = Convert.ToInt32(item["CharEnd"].ToString()),
+                IsHide = Convert.ToBoolean(item["IsHide"].ToString()),
+            };
+        }
     }
     public class Loaction
     {
