@@ -170,44 +170,44 @@ namespace System
             if(grid.Rows.Count != 0)
                 grid.Rows[0].Selected = false;
 
-            DataGridViewCellStyle Date1 = new DataGridViewCellStyle();
-            DataGridViewCellStyle Date2 = new DataGridViewCellStyle();
-            DataGridViewCellStyle Date3 = new DataGridViewCellStyle();
-            DataGridViewCellStyle Date4 = new DataGridViewCellStyle();
-            DataGridViewCellStyle Date5 = new DataGridViewCellStyle();
+            DataGridViewCellStyle HeaderStyle = new DataGridViewCellStyle();
+            DataGridViewCellStyle CellStyle = new DataGridViewCellStyle();
+            DataGridViewCellStyle RowHeaderStyle = new DataGridViewCellStyle();
+            DataGridViewCellStyle RowsStyle = new DataGridViewCellStyle();
+            DataGridViewCellStyle AlternatingStyle = new DataGridViewCellStyle();
 
             // A fresh, empty style is assigned to alternating rows, so they look the same as
             // ordinary rows.
-            grid.AlternatingRowsDefaultCellStyle = Date5;
-            Date1.Alignment = DataGridViewContentAlignment.MiddleCenter;            
-            Date1.BackColor = Drawing.Color.LightBlue;            
-            Date1.Font = new Drawing.Font("B Nazanin", 11.25F, Drawing.FontStyle.Bold, Drawing.GraphicsUnit.Point, ((byte)(178)));
-            Date1.ForeColor = SystemColors.WindowText;
+            grid.AlternatingRowsDefaultCellStyle = AlternatingStyle;
+            HeaderStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;            
+            HeaderStyle.BackColor = Drawing.Color.LightBlue;            
+            HeaderStyle.Font = new Drawing.Font("B Nazanin", 11.25F, Drawing.FontStyle.Bold, Drawing.GraphicsUnit.Point, ((byte)(178)));
+            HeaderStyle.ForeColor = SystemColors.WindowText;
             // Header selection colours match plain white and black, so a selected header looks
             // unselected.
-            Date1.SelectionBackColor = Drawing.Color.FromArgb(255, 255, 255);
-            Date1.SelectionForeColor = Drawing.Color.FromArgb(0, 0, 0);
-            Date1.WrapMode = DataGridViewTriState.True;
-            grid.ColumnHeadersDefaultCellStyle = Date1;
-            Date2.Alignment = DataGridViewContentAlignment.MiddleRight;
-            Date2.BackColor = Drawing.Color.White;
-            Date2.Font = new Drawing.Font("B Nazanin", 11.25F, Drawing.FontStyle.Bold, Drawing.GraphicsUnit.Point, ((byte)(178)));
-            Date2.ForeColor = SystemColors.ControlText;
-            Date2.SelectionBackColor = SystemColors.Highlight;
-            Date2.SelectionForeColor = SystemColors.HighlightText;
-            Date2.WrapMode = DataGridViewTriState.False;
-            grid.DefaultCellStyle = Date2;
-            Date3.Alignment = DataGridViewContentAlignment.MiddleCenter;
-            Date3.BackColor = SystemColors.Control;
-            Date3.Font = new Drawing.Font("B Nazanin", 11.25F, Drawing.FontStyle.Bold, Drawing.GraphicsUnit.Point, ((byte)(178)));
-            Date3.ForeColor = SystemColors.WindowText;
-            Date3.SelectionBackColor = SystemColors.Highlight;
-            Date3.SelectionForeColor = SystemColors.HighlightText;
-            Date3.WrapMode = DataGridViewTriState.True;
-            grid.RowHeadersDefaultCellStyle = Date3;
-            Date4.Alignment = DataGridViewContentAlignment.MiddleLeft;            
-            Date4.SelectionForeColor = SystemColors.HighlightText;            
-            grid.RowsDefaultCellStyle = Date4;            
+            HeaderStyle.SelectionBackColor = Drawing.Color.FromArgb(255, 255, 255);
+            HeaderStyle.SelectionForeColor = Drawing.Color.FromArgb(0, 0, 0);
+            HeaderStyle.WrapMode = DataGridViewTriState.True;
+            grid.ColumnHeadersDefaultCellStyle = HeaderStyle;
+            CellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            CellStyle.BackColor = Drawing.Color.White;
+            CellStyle.Font = new Drawing.Font("B Nazanin", 11.25F, Drawing.FontStyle.Bold, Drawing.GraphicsUnit.Point, ((byte)(178)));
+            CellStyle.ForeColor = SystemColors.ControlText;
+            CellStyle.SelectionBackColor = SystemColors.Highlight;
+            CellStyle.SelectionForeColor = SystemColors.HighlightText;
+            CellStyle.WrapMode = DataGridViewTriState.False;
+            grid.DefaultCellStyle = CellStyle;
+            RowHeaderStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+            RowHeaderStyle.BackColor = SystemColors.Control;
+            RowHeaderStyle.Font = new Drawing.Font("B Nazanin", 11.25F, Drawing.FontStyle.Bold, Drawing.GraphicsUnit.Point, ((byte)(178)));
+            RowHeaderStyle.ForeColor = SystemColors.WindowText;
+            RowHeaderStyle.SelectionBackColor = SystemColors.Highlight;
+            RowHeaderStyle.SelectionForeColor = SystemColors.HighlightText;
+            RowHeaderStyle.WrapMode = DataGridViewTriState.True;
+            grid.RowHeadersDefaultCellStyle = RowHeaderStyle;
+            RowsStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;            
+            RowsStyle.SelectionForeColor = SystemColors.HighlightText;            
+            grid.RowsDefaultCellStyle = RowsStyle;            
             // Header colours set above only take effect when visual styles are off for headers.
             grid.EnableHeadersVisualStyles = false;            
             // Only rows created after this call get the 30-pixel height; existing rows keep
