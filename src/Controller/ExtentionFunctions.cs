@@ -524,34 +524,34 @@ namespace Controller
             return txt;
         }
 
-        private static void GridPageUpDown(DataGridView grid, int x)
+        private static void GridPageUpDown(DataGridView grid, int direction)
         {
             if (grid.RowCount == 0) { return; }
             // Rows per page is the grid's height minus the header, divided by the template row
-            // height, signed by x. For example, (300 - 25) / 22 = 12 with integer division, so
-            // PageDown moves 12 rows and PageUp moves -12.
-            int Formula = ((grid.Size.Height - grid.ColumnHeadersHeight) / (grid.RowTemplate.Height)) * x;
+            // height, signed by direction. For example, (300 - 25) / 22 = 12 with integer
+            // division, so PageDown moves 12 rows and PageUp moves -12.
+            int Step = ((grid.Size.Height - grid.ColumnHeadersHeight) / (grid.RowTemplate.Height)) * direction;
             // The step is measured from one row above the first visible row, not from the current
             // row. With the first visible row at 20, PageDown gives 19 + 12 = 31.
             int Current = grid.FirstDisplayedScrollingRowIndex - 1;
             int n = -1;
             // Upward pages move two rows less than downward pages. In the 12-row example PageUp
             // steps -10 from Current.
-            if (Formula < 0)
-                Formula += 2;
+            if (Step < 0)
+                Step += 2;
             // The target is clamped to 0..RowCount-1, so paging past either end lands on the first
             // or last row.
-            if (Current + Formula < 0)
+            if (Current + Step < 0)
             {
                 n = 0;
             }
-            else if (Current + Formula >= grid.RowCount)
+            else if (Current + Step >= grid.RowCount)
             {
                 n = grid.RowCount - 1;
             }
             else
             {
-                n = Current + Formula;
+                n = Current + Step;
             }
             grid.Rows[n].Selected = true;
             grid.CurrentCell = grid.Rows[n].Cells.OfType<DataGridViewCell>().FirstOrDefault(p => p.Visible);
@@ -576,15 +576,14 @@ namespace Controller
         {
             if (grid.CurrentRow != null && grid.CurrentRow.Index != -1)
             {
-                int wp = grid.CurrentRow.Index - 1;
-                if (wp < 0) return;
-                grid.Rows[wp].Selected = true;
-                grid.CurrentCell = grid.Rows[wp].Cells.OfType<DataGridViewCell>().FirstOrDefault(p => p.Visible);
-                GridSelected g = GridSelecteds.FirstOrDefault(p => p.Grid.Name == grid.Name);
+                int rowIndex = grid.CurrentRow.Index - 1;
+                if (rowIndex < 0) return;
+                grid.Rows[rowIndex].Selected = true;
+                grid.CurrentCell = grid.Rows[rowIndex].Cells.OfType<DataGridViewCell>().FirstOrDefault(p => p.Visible);
 
-                RiseEvent(grid, "EVENT_DATAGRIDVIEWCELLCLICK", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, wp));
-                RiseEvent(grid, "EVENT_DATAGRIDVIEWCELLCONTENTCLICK", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, wp));
-                RiseEvent(grid, "EVENT_DATAGRIDVIEWCELLMOUSECLICK", grid, new DataGridViewCellMouseEventArgs(grid.CurrentCell.ColumnIndex, wp, Cursor.Position.X, Cursor.Position.Y, new MouseEventArgs(MouseButtons.Left, 1, Cursor.Position.X, Cursor.Position.Y, 0)));
+                RiseEvent(grid, "EVENT_DATAGRIDVIEWCELLCLICK", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, rowIndex));
+                RiseEvent(grid, "EVENT_DATAGRIDVIEWCELLCONTENTCLICK", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, rowIndex));
+                RiseEvent(grid, "EVENT_DATAGRIDVIEWCELLMOUSECLICK", grid, new DataGridViewCellMouseEventArgs(grid.CurrentCell.ColumnIndex, rowIndex, Cursor.Position.X, Cursor.Position.Y, new MouseEventArgs(MouseButtons.Left, 1, Cursor.Position.X, Cursor.Position.Y, 0)));
                 RiseEvent(grid, "EVENT_DATAGRIDVIEWSELECTIONCHANGED", grid, new EventArgs());
                 return;
             }
@@ -598,15 +597,14 @@ namespace Controller
         {
             if (grid.CurrentRow != null && grid.CurrentRow.Index != -1)
             {
-                int wp = grid.CurrentRow.Index + 1;
-                if (wp >= grid.RowCount) return;
-                grid.Rows[wp].Selected = true;
-                grid.CurrentCell = grid.Rows[wp].Cells.OfType<DataGridViewCell>().FirstOrDefault(p => p.Visible);
-                GridSelected g = GridSelecteds.FirstOrDefault(p => p.Grid.Name == grid.Name);
+                int rowIndex = grid.CurrentRow.Index + 1;
+                if (rowIndex >= grid.RowCount) return;
+                grid.Rows[rowIndex].Selected = true;
+                grid.CurrentCell = grid.Rows[rowIndex].Cells.OfType<DataGridViewCell>().FirstOrDefault(p => p.Visible);
 
-                RiseEvent(grid, "EVENT_DATAGRIDVIEWCELLCLICK", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, wp));
-                RiseEvent(grid, "EVENT_DATAGRIDVIEWCELLCONTENTCLICK", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, wp));
-                RiseEvent(grid, "EVENT_DATAGRIDVIEWCELLMOUSECLICK", grid, new DataGridViewCellMouseEventArgs(grid.CurrentCell.ColumnIndex, wp, Cursor.Position.X, Cursor.Position.Y, new MouseEventArgs(MouseButtons.Left, 1, Cursor.Position.X, Cursor.Position.Y, 0)));
+                RiseEvent(grid, "EVENT_DATAGRIDVIEWCELLCLICK", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, rowIndex));
+                RiseEvent(grid, "EVENT_DATAGRIDVIEWCELLCONTENTCLICK", grid, new DataGridViewCellEventArgs(grid.CurrentCell.ColumnIndex, rowIndex));
+                RiseEvent(grid, "EVENT_DATAGRIDVIEWCELLMOUSECLICK", grid, new DataGridViewCellMouseEventArgs(grid.CurrentCell.ColumnIndex, rowIndex, Cursor.Position.X, Cursor.Position.Y, new MouseEventArgs(MouseButtons.Left, 1, Cursor.Position.X, Cursor.Position.Y, 0)));
                 RiseEvent(grid, "EVENT_DATAGRIDVIEWSELECTIONCHANGED", grid, new EventArgs());
                 return;
             }
@@ -624,16 +622,16 @@ namespace Controller
         /// without raising anything. Exceptions thrown by handlers reach the caller wrapped by
         /// MethodInfo.Invoke.
         /// </summary>
-        public static void RiseEvent(DataGridView grid, string invokeMe, params object[] eventParams)
+        public static void RiseEvent(DataGridView grid, string eventKeyName, params object[] eventParams)
         {
             EventHandlerList list = null;
             object eventKey = null;
 
             try
             {
-                var f1 = grid.GetType().GetField(invokeMe, BindingFlags.NonPublic | BindingFlags.Static);
-                if (f1 != null)
-                    eventKey = f1.GetValue(null);
+                var keyField = grid.GetType().GetField(eventKeyName, BindingFlags.NonPublic | BindingFlags.Static);
+                if (keyField != null)
+                    eventKey = keyField.GetValue(null);
                 else
                     return;
 
@@ -651,7 +649,7 @@ namespace Controller
             {
                 foreach (var s in handler.GetInvocationList())
                 {
-                    var callResult = s.Method.Invoke(s.Target, eventParams);
+                    s.Method.Invoke(s.Target, eventParams);
                 }
             }
         }
@@ -854,18 +852,18 @@ namespace Controller
 
         public static Image byteArrayToImage(this byte[] byteArrayIn)
         {
-            Image imagr = null;
+            Image image = null;
             try
             {
                 // The stream must stay open for the image's lifetime, so it is not disposed. Any
                 // failure gives null.
-                imagr = Image.FromStream(new MemoryStream(byteArrayIn));
+                image = Image.FromStream(new MemoryStream(byteArrayIn));
             }
             catch (Exception)
             {
 
             }
-            return imagr;
+            return image;
         }
 
         public static Image Base64ToImage(this string base64String)
