@@ -287,7 +287,7 @@ namespace jalneTix.View.Cheque.PrintCheque
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.RightToLeftLayout = true;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Load += new System.EventHandler(this.FrmShowCheque_Load);
+            this.Load += new System.EventHandler(this.FrmSelectCheque_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gridCheque)).EndInit();
             this.panel1.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -77,7 +77,7 @@ namespace jalneTix.View.Cheque.PrintCheque
             }
             return base.ProcessCmdKey(ref msg, keyData);
         }
-        private void FrmShowCheque_Load(object sender, EventArgs e)
+        private void FrmSelectCheque_Load(object sender, EventArgs e)
         {
             UISetting();
             ShowCheques();
@@ -197,20 +197,20 @@ namespace jalneTix.View.Cheque.PrintCheque
                 // reads them from dtCheq, which is newCheq here.
                 if(Code == -1)
                 {
-                    var itemWJh = DBFileds.FirstOrDefault(p => p.FieldNameInReport == "txtVajh" || p.FieldName.Contains("وجه"));
-                    if(itemWJh != null)
+                    var newCheqField = DBFileds.FirstOrDefault(p => p.FieldNameInReport == "txtVajh" || p.FieldName.Contains("وجه"));
+                    if(newCheqField != null)
                     {
-                        itemWJh.FieldDescription = newCheq.Rows[0]["DarVajh"].ToString();
-                        itemWJh.FieldNameInCheque = "DarVajh";
+                        newCheqField.FieldDescription = newCheq.Rows[0]["DarVajh"].ToString();
+                        newCheqField.FieldNameInCheque = "DarVajh";
                     }
 
                     // Only a non-fixed comment field is overridden. A fixed one keeps its template
                     // text.
-                    itemWJh = DBFileds.FirstOrDefault(p => p.IsFix == false && (p.FieldNameInReport == "txtComment" || p.FieldName.Contains("شرح")));
-                    if (itemWJh != null)
+                    newCheqField = DBFileds.FirstOrDefault(p => p.IsFix == false && (p.FieldNameInReport == "txtComment" || p.FieldName.Contains("شرح")));
+                    if (newCheqField != null)
                     {
-                        itemWJh.FieldDescription = newCheq.Rows[0]["Comment"].ToString();
-                        itemWJh.FieldNameInCheque = "Comment";
+                        newCheqField.FieldDescription = newCheq.Rows[0]["Comment"].ToString();
+                        newCheqField.FieldNameInCheque = "Comment";
                     }
                 }
 
@@ -350,9 +350,7 @@ namespace jalneTix.View.Cheque.PrintCheque
                                 var rPanelTxts = rPanel.Components.OfType<Stimulsoft.Report.Components.StiText>().ToList();
                                 for (int i = 0; i < stDate.Length; i++)
                                 {
-                                    var rTxt = rPanelTxts[i];
-                                    char d = stDate[i];
-                                    rTxt.Text = d.ToString() ?? "";
+                                    rPanelTxts[i].Text = stDate[i].ToString();
                                 }
                             }
                             else if (field.FieldNameInReport == "txtValue")
@@ -372,9 +370,7 @@ namespace jalneTix.View.Cheque.PrintCheque
                                         int j = 0;
                                         for (int i = stvalue.Length - 1; i >= 0; i--)
                                         {
-                                            var rTxt = rPanelTxts[j];
-                                            char d = stvalue[i];
-                                            rTxt.Text = d.ToString() ?? "";
+                                            rPanelTxts[j].Text = stvalue[i].ToString();
                                             j++;
                                         }
                                     }
@@ -382,9 +378,7 @@ namespace jalneTix.View.Cheque.PrintCheque
                                     {
                                         for (int i = 0; i < stvalue.Length; i++)
                                         {
-                                            var rTxt = rPanelTxts[i];
-                                            char d = stvalue[i];
-                                            rTxt.Text = d.ToString() ?? "";
+                                            rPanelTxts[i].Text = stvalue[i].ToString();
                                         }
                                     }
                                 }
@@ -430,8 +424,8 @@ namespace jalneTix.View.Cheque.PrintCheque
                     {
                         // The date must split into exactly three parts, year/month/day. Otherwise
                         // no date in words is written.
-                        string[] dt = date.Split('/');
-                        if (dt.Count() == 3)
+                        string[] dateParts = date.Split('/');
+                        if (dateParts.Count() == 3)
                         {
                             var rptDateInWord = rptTxts.FirstOrDefault(p => p.Name == "txtCb_DateInWord");
                             if (rptDateInWord != null)
@@ -441,29 +435,29 @@ namespace jalneTix.View.Cheque.PrintCheque
                                 // Days "03" and "23" get fixed ordinal wording. Every other day
                                 // appends "م" to the number's wording. The day is compared as a
                                 // two-digit string.
-                                if (dt[2] == "03")
+                                if (dateParts[2] == "03")
                                 {
                                     rptDateInWord.Text = CreateStringChar(df.Char, df.CharEnd) +
                                             "سوم " +
-                                            Controller.Utility.NameMonth(Convert.ToInt32(dt[1])) +
+                                            Controller.Utility.NameMonth(Convert.ToInt32(dateParts[1])) +
                                             " ماه سال " +
-                                            Controller.Utility.GetPriceText(dt[0]) + CreateStringChar(df.Char, df.CharBegin);
+                                            Controller.Utility.GetPriceText(dateParts[0]) + CreateStringChar(df.Char, df.CharBegin);
                                 }
-                                else if (dt[2] == "23")
+                                else if (dateParts[2] == "23")
                                 {
                                     rptDateInWord.Text = CreateStringChar(df.Char, df.CharEnd) +
                                             "بیست و سوم " +
-                                            Controller.Utility.NameMonth(Convert.ToInt32(dt[1])) +
+                                            Controller.Utility.NameMonth(Convert.ToInt32(dateParts[1])) +
                                             " ماه سال " +
-                                            Controller.Utility.GetPriceText(dt[0]) + CreateStringChar(df.Char, df.CharBegin);
+                                            Controller.Utility.GetPriceText(dateParts[0]) + CreateStringChar(df.Char, df.CharBegin);
                                 }
                                 else
                                 {
                                     rptDateInWord.Text = CreateStringChar(df.Char, df.CharEnd) +
-                                        Controller.Utility.GetPriceText(dt[2]) + "م " +
-                                        Controller.Utility.NameMonth(Convert.ToInt32(dt[1])) +
+                                        Controller.Utility.GetPriceText(dateParts[2]) + "م " +
+                                        Controller.Utility.NameMonth(Convert.ToInt32(dateParts[1])) +
                                         " ماه سال " +
-                                        Controller.Utility.GetPriceText(dt[0]) + CreateStringChar(df.Char, df.CharBegin);
+                                        Controller.Utility.GetPriceText(dateParts[0]) + CreateStringChar(df.Char, df.CharBegin);
                                 }
                             }
                         }
@@ -472,13 +466,13 @@ namespace jalneTix.View.Cheque.PrintCheque
                     //----Dangorol Preherazh / Yek Par--------
                     if (templateInfo.NegativePerPherzh == true)
                     {
-                        var rptDifferntInWord = rptTxts.FirstOrDefault(p => p.Name == "txtCb_NegativePerPherzh");
-                        if (rptDifferntInWord != null)
+                        var rptNegativePerPherzh = rptTxts.FirstOrDefault(p => p.Name == "txtCb_NegativePerPherzh");
+                        if (rptNegativePerPherzh != null)
                         {
-                            DatabaseFiled df = DBFileds.FirstOrDefault(p => p.FieldNameInReport == rptDifferntInWord.Name);
+                            DatabaseFiled df = DBFileds.FirstOrDefault(p => p.FieldNameInReport == rptNegativePerPherzh.Name);
                             // The dash and single-piece texts all use the amount kept in value
                             // from the fill loop. It stays 0 if no field supplied it.
-                            rptDifferntInWord.Text = CreateStringChar(df.Char, df.CharBegin) + templateInfo.PherazhLeft + 
+                            rptNegativePerPherzh.Text = CreateStringChar(df.Char, df.CharBegin) + templateInfo.PherazhLeft + 
                                                         Controller.Utility.ConvertToPrice(value) + 
                                                         templateInfo.PherazhRight +
                                                         CreateStringChar(df.Char, df.CharEnd);
@@ -486,11 +480,11 @@ namespace jalneTix.View.Cheque.PrintCheque
                     }
                     if (templateInfo.NegativeValue == true)  // Dangorol Value / Yek Par
                     {
-                        var rptDifferntInWord = rptTxts.FirstOrDefault(p => p.Name == "txtCb_NegativeValue");
-                        if (rptDifferntInWord != null)
+                        var rptNegativeValue = rptTxts.FirstOrDefault(p => p.Name == "txtCb_NegativeValue");
+                        if (rptNegativeValue != null)
                         {
-                            DatabaseFiled df = DBFileds.FirstOrDefault(p => p.FieldNameInReport == rptDifferntInWord.Name);
-                            rptDifferntInWord.Text = CreateStringChar(df.Char, df.CharBegin) + templateInfo.ValueLeft +
+                            DatabaseFiled df = DBFileds.FirstOrDefault(p => p.FieldNameInReport == rptNegativeValue.Name);
+                            rptNegativeValue.Text = CreateStringChar(df.Char, df.CharBegin) + templateInfo.ValueLeft +
                                                         Controller.Utility.ConvertToPrice(value) +
                                                             new string(templateInfo.ValueRight.Reverse().ToArray()) +
                                                             CreateStringChar(df.Char, df.CharEnd);
@@ -498,19 +492,19 @@ namespace jalneTix.View.Cheque.PrintCheque
                     }
                     if (templateInfo.NotHavaleh == true)
                     {
-                        var rptDifferntInWord = rptTxts.FirstOrDefault(p => p.Name == "txtCb_NotHavaleh");
-                        if (rptDifferntInWord != null)
+                        var rptNotHavaleh = rptTxts.FirstOrDefault(p => p.Name == "txtCb_NotHavaleh");
+                        if (rptNotHavaleh != null)
                         {
-                            rptDifferntInWord.Text = "/////////////////////////";
+                            rptNotHavaleh.Text = "/////////////////////////";
                         }
                     }
                     if (templateInfo.PerPherzh == true)
                     {
-                        var rptDifferntInWord = rptTxts.FirstOrDefault(p => p.Name == "txtCb_PerPherzh");
-                        if (rptDifferntInWord != null)
+                        var rptPerPherzh = rptTxts.FirstOrDefault(p => p.Name == "txtCb_PerPherzh");
+                        if (rptPerPherzh != null)
                         {
-                            DatabaseFiled df = DBFileds.FirstOrDefault(p => p.FieldNameInReport == rptDifferntInWord.Name);
-                            rptDifferntInWord.Text = CreateStringChar(df.Char, df.CharBegin) +
+                            DatabaseFiled df = DBFileds.FirstOrDefault(p => p.FieldNameInReport == rptPerPherzh.Name);
+                            rptPerPherzh.Text = CreateStringChar(df.Char, df.CharBegin) +
                                                        templateInfo.PherazhLeft + 
                                                        Controller.Utility.ConvertToPrice(value) + 
                                                        templateInfo.PherazhRight +
@@ -521,19 +515,18 @@ namespace jalneTix.View.Cheque.PrintCheque
                     //---Value In  Toman
                     if (templateInfo.ValueInToman == true && templateInfo.MixTomanInWord == false)
                     {
-                        var rptValueInWord = rptTxts.FirstOrDefault(p => p.Name == "txtCb_ValueInToman");
-                        if (rptValueInWord != null)
+                        var rptValueInToman = rptTxts.FirstOrDefault(p => p.Name == "txtCb_ValueInToman");
+                        if (rptValueInToman != null)
                         {
-                            DatabaseFiled df = DBFileds.FirstOrDefault(p => p.FieldNameInReport == rptValueInWord.Name);
+                            DatabaseFiled df = DBFileds.FirstOrDefault(p => p.FieldNameInReport == rptValueInToman.Name);
                             // Toman is rials divided by 10, with integer division: 12,345 rials
                             // reads as 1,234 toman.
                             long newValue = value / 10;
-                            string pp = CreateStringChar(df.Char, df.CharEnd) + "معادل " +
+                            rptValueInToman.Text = CreateStringChar(df.Char, df.CharEnd) + "معادل " +
                                           Controller.Utility.GetPriceText(newValue) + " تومان" +
                                           CreateStringChar(df.Char, df.CharBegin);
-                            rptValueInWord.Text = pp;
                             // Re-enabled here because the mixed branch below may disable it.
-                            rptValueInWord.Enabled = true;
+                            rptValueInToman.Enabled = true;
 
                         }
                     }
