@@ -38,12 +38,12 @@ namespace Controller
         /// </summary>
         public static void SaveLogFile(object param)
         {
-            object[] dt = param as object[];
-            Exception exception = (Exception)dt[0];
-            string eventName = (string)dt[1];
-            string controlName = (string)dt[2];
-            string formName = (string)dt[3];
-            string layername = (string)dt[4];
+            object[] values = param as object[];
+            Exception exception = (Exception)values[0];
+            string eventName = (string)values[1];
+            string controlName = (string)values[2];
+            string formName = (string)values[3];
+            string layername = (string)values[4];
 
             StreamWriter streamWriter = null;
             string savePath = "log.log";
@@ -110,7 +110,7 @@ namespace Controller
         /// </summary>
         public static void DeleteLinesOfLog(object Info)
         {
-            int CountInite = 0;
+            int SeparatorCount = 0;
 
             string source = "log.log";
 
@@ -124,17 +124,17 @@ namespace Controller
                         string temp = Path.GetTempFileName();
                         using (StreamReader reader = new StreamReader(source))
                         {
-                            CountInite = 0;
+                            SeparatorCount = 0;
                             string line;
                             while ((line = reader.ReadLine()) != null)
                             {
                                 if (line.Contains("===="))
                                 {
-                                    CountInite++;
+                                    SeparatorCount++;
                                 }
                             }
                         }
-                        if (CountInite > 40)
+                        if (SeparatorCount > 40)
                         {
                             using (StreamReader reader = new StreamReader(source))
                             {
@@ -148,7 +148,7 @@ namespace Controller
                                         {
                                             Count++;
                                         }
-                                        if (CountInite - Count < 40)
+                                        if (SeparatorCount - Count < 40)
                                         {
                                             writer.WriteLine(line);
                                         }

@@ -223,7 +223,7 @@ namespace Controller
         {
             int? vIntNull = null;
             if (SelectedIndex != -1)
-                vIntNull = Convert.ToInt32(SelectedValue);
+                vIntNull = SelectedValue;
             return vIntNull;
         }
 
@@ -270,7 +270,7 @@ namespace Controller
                 DateTime dateStart = DateTime.Now;
                 d = txt + " " + dateStart.Hour.ToString() + ":" + dateStart.Minute.ToString() + ":00";
             }
-            return d.ToString();
+            return d;
         }
 
         public static long ConvertCommaToPrice(object Price)
@@ -330,12 +330,11 @@ namespace Controller
         /// </summary>
         public static DispatcherTimer CreateDispatcherTimerForClickAndDoubleClick(EventHandler CallBack)
         {
-            DispatcherTimer d = new DispatcherTimer(
+            return new DispatcherTimer(
                         new TimeSpan(0, 0, 0, 0, 330),
                         DispatcherPriority.Background,
                          CallBack,
                         Dispatcher.CurrentDispatcher);
-            return d;
         }
 
         /// <summary>
@@ -505,30 +504,26 @@ namespace Controller
         /// </summary>
         public static string GetPriceText(long Price)
         {
-            string sText;
             string sValue;
             long price1;
             long lPrice;
             long ldigit = 0;
-            long lValue;
             long i;
             long K = 0;
             long L = 0;
             long M = 0;
             long N = 0;
             string str = "";
-            sText = Price.ToString();
-            lValue = Convert.ToInt64(Price);
             price1 = Price;
             lPrice = Price;
             // Counts the three-digit groups, then turns L into the index of the highest group.
             // 1,250,000 has three groups, so L starts at 2.
             while (price1 != 0)
             {
-                price1 = Convert.ToInt64(price1 / 1000);
-                L = Convert.ToInt64(L + 1);
+                price1 = price1 / 1000;
+                L = L + 1;
             }
-            L = Convert.ToInt16(L - 1);
+            L = L - 1;
             while (L >= 0)
             {
                 // i becomes 1000 to the power L. K is the current group's value (0–999), and
@@ -536,10 +531,10 @@ namespace Controller
                 i = 1;
                 for (long iB = 1; iB <= L; iB++)
                 {
-                    i = Convert.ToInt64(i * 1000);
+                    i = i * 1000;
                 }
-                K = Convert.ToInt64(lPrice / i);
-                lPrice = Convert.ToInt64(lPrice % i);
+                K = lPrice / i;
+                lPrice = lPrice % i;
                 // N, M and ldigit are cleared for every group. An all-zero group, such as the
                 // thousands in 1,000,005, therefore adds neither words nor a scale name.
                 N = 0;
@@ -615,8 +610,8 @@ namespace Controller
                 {
                     if (str != "" && L >= 0)
                         str += " و ";
-                    M = Convert.ToInt64(K / 10);
-                    K = Convert.ToInt64(K % 10);
+                    M = K / 10;
+                    K = K % 10;
                     ldigit = K;
                     switch (M - 1)
                     {
@@ -783,10 +778,10 @@ namespace Controller
                 {
                     if (str != "" && L >= 0)
                         str += " و ";
-                    N = Convert.ToInt64(K / 100);
-                    K = Convert.ToInt64(K % 100);
-                    M = Convert.ToInt64(K / 10);
-                    K = Convert.ToInt64(K % 10);
+                    N = K / 100;
+                    K = K % 100;
+                    M = K / 10;
+                    K = K % 10;
                     ldigit = K;
                     switch (N - 1)
                     {
@@ -1029,9 +1024,9 @@ namespace Controller
                     if (N != 0 || M != 0 || ldigit != 0)
                         str += " هزار ";
                 }
-                L = Convert.ToInt16(L - 1);
+                L = L - 1;
             }
-            if (lValue == 0)
+            if (Price == 0)
             {
                 sValue = "صفر";
             }

@@ -48,7 +48,6 @@ namespace jalneTix.App_Data
         /// </summary>
         public static bool GetIsNet()
         {
-            DataTable returntable = new DataTable();
             SqlCommand cmd = new SqlCommand("select condition.Network_Active from condition", con);
 
             try

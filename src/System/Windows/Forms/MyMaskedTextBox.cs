@@ -51,10 +51,6 @@ namespace System.Windows.Forms
                     _isOtherKey = true;
             });
 
-            this.Click += new EventHandler((s, e) =>
-            {
-            });
-
             this.TextChanged += new EventHandler((s, e) =>
                 {
                     MyMaskedTextBox txt = s as MyMaskedTextBox;
@@ -64,8 +60,7 @@ namespace System.Windows.Forms
                     // itself writes Last back, because that write raises TextChanged again.
                     if (txt.Text.Length >= 10 && !_isReset)
                     {
-                        string month = string.Empty;
-                        month = txt.Text.Substring(5, 2);
+                        string month = txt.Text.Substring(5, 2);
                         if (month.Trim() != string.Empty)
                         {
                             // A month above 12 is rewritten before the pattern check, so a typed
@@ -76,8 +71,7 @@ namespace System.Windows.Forms
                             }
                         }
 
-                        string day = string.Empty;
-                        day = txt.Text.Substring(8, 2);
+                        string day = txt.Text.Substring(8, 2);
                         if (day.Trim() != string.Empty)
                         {
                             int _month = Convert.ToInt32(txt.Text.Substring(5, 2));
