@@ -58,8 +58,8 @@ namespace IxsaLia.Tests
         [Fact]
         public void OnlyPayableChequesAreOffered()
         {
-            StandIns.Execute("INSERT INTO Cheque (Serial, ChBankName, Value, PersianDate, DarVajh, Comment, ChequeType) VALUES (@p0, 'ملی', 900, '1403/01/01', 'x', '', @p1)", "recv-1", 1);
-            StandIns.Execute("INSERT INTO Cheque (Serial, ChBankName, Value, PersianDate, DarVajh, Comment, ChequeType) VALUES (@p0, 'ملی', 3000000000, '1403/02/02', 'حسن', 'وام', @p1)", "pay-1", 2);
+            StandIns.Execute("INSERT INTO Cheque (Serial, ChBankName, Value, PersianDate, DarVajh, Comment, ChequeType) VALUES (@p0, 'ملی', 900, '1403/01/01', 'x', '', @p1)", "recv-1", (int)Controller.Enums.ChequeType.Daryafti);
+            StandIns.Execute("INSERT INTO Cheque (Serial, ChBankName, Value, PersianDate, DarVajh, Comment, ChequeType) VALUES (@p0, 'ملی', 3000000000, '1403/02/02', 'حسن', 'وام', @p1)", "pay-1", (int)Controller.Enums.ChequeType.Pardakhti);
 
             DataRow[] offered = PrintChequeCls.ShowChequeForPrintCheque().Rows.OfType<DataRow>().ToArray();
             Assert.DoesNotContain(offered, r => r["Serial"].ToString() == "recv-1");

@@ -57,8 +57,8 @@ namespace IxsaLia.Tests
         /// <summary>A payable cheque; returns its serial.</summary>
         static string Cheque(long value, string date)
         {
-            StandIns.Execute("INSERT INTO Cheque (Serial, ChBankName, Value, PersianDate, DarVajh, Comment, ChequeType) VALUES (@p0, 'ملت', @p1, @p2, 'علی رضایی', 'اجاره', 2)",
-                (++lastSerial).ToString(), value, date);
+            StandIns.Execute("INSERT INTO Cheque (Serial, ChBankName, Value, PersianDate, DarVajh, Comment, ChequeType) VALUES (@p0, 'ملت', @p1, @p2, 'علی رضایی', 'اجاره', @p3)",
+                (++lastSerial).ToString(), value, date, (int)Controller.Enums.ChequeType.Pardakhti);
             return lastSerial.ToString();
         }
 
