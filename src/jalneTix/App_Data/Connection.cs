@@ -108,10 +108,10 @@ namespace jalneTix.App_Data
         {
             if (File.Exists(FileName))
             {
-                FileInfo _DirDb = new FileInfo(FileName);
-                if (_DirDb != null)
+                FileInfo _File = new FileInfo(FileName);
+                if (_File != null)
                 {
-                    var lstFromTextFile = File.ReadLines(_DirDb.FullName).ToList();
+                    var lstFromTextFile = File.ReadLines(_File.FullName).ToList();
                     if (lstFromTextFile.Count == 0)
                     {
                         return "";
