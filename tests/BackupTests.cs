@@ -14,7 +14,7 @@ namespace IxsaLia.Tests
         /// </summary>
         static string Job(string job, string doreh, Action<FrmBackup> act)
         {
-            Account();
+            StandIns.WebService();
             string shown = null;
             Ui.Run(() => Ui.Main(job, "1001", doreh), f =>
             {
@@ -25,20 +25,10 @@ namespace IxsaLia.Tests
             return shown;
         }
 
-        static void Account()
-        {
-            File.WriteAllText(Path.Combine(StandIns.WebService(), "accounts.txt"), "1001\tadmin\tsecret\n");
-        }
-
-        static string TempFolder()
-        {
-            return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
-        }
-
         [Fact]
         public void SendStoresTheChosenFile()
         {
-            string file = Path.Combine(TempFolder(), "Sal1403.bak");
+            string file = Path.Combine(StandIns.TempFolder(), "Sal1403.bak");
             File.WriteAllBytes(file, new byte[] { 1, 2, 3, 250 });
             Assert.Equal("عملیات با موفقیت انجام شد", Job("5", "Sal1403", f => { f.SelectFile(file); Ui.Click(f, "btnSend"); }));
             using (Gallator.ServiceClient client = new Gallator.ServiceClient())
@@ -54,11 +44,11 @@ namespace IxsaLia.Tests
         [Fact]
         public void GetWritesTheBackupIntoTheFolder()
         {
-            Account();
+            StandIns.WebService();
             byte[] bytes = { 9, 8, 7 };
             using (Gallator.ServiceClient client = new Gallator.ServiceClient())
                 client.SendBackupFile("1001", "Sal1402", new Gallator.DataTransfer { FileName = "a.bak", Data = bytes });
-            string folder = TempFolder();
+            string folder = StandIns.TempFolder();
             Assert.StartsWith("نسخه پشتیبان ذخیره شد", Job("6", "Sal1402", f => f.GetBackup(folder)));
             Assert.Equal(bytes, File.ReadAllBytes(Directory.GetFiles(folder, "*.bak")[0]));
         }
@@ -66,7 +56,7 @@ namespace IxsaLia.Tests
         [Fact]
         public void GetWithNoBackupSaysSo()
         {
-            string folder = TempFolder();
+            string folder = StandIns.TempFolder();
             Assert.Equal("نسخه پشتیبانی برای این دوره وجود ندارد", Job("6", "Sal1399", f => f.GetBackup(folder)));
             Assert.Empty(Directory.GetFiles(folder));
         }

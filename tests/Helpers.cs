@@ -77,7 +77,8 @@ namespace IxsaLia.Tests
     }
 
     /// <summary>
-    /// Starts the stand-ins from stubs/ once per test run, on a free port and a temporary data folder.
+    /// Starts the stand-ins from stubs/ once per test run, on a free port and a temporary data folder;
+    /// the web service knows one account, lock 1001 with admin / secret.
     /// </summary>
     public static class StandIns
     {
@@ -107,6 +108,7 @@ namespace IxsaLia.Tests
             serviceData = TempFolder();
             int port = new GallatorServiceDebug.ServiceClient().Endpoint.Address.Uri.Port;
             Start("mono", Path.Combine(Root, "stubs/Gallator/bin/Debug/net48/Gallator.exe") + " " + serviceData + " " + port);
+            File.WriteAllText(Path.Combine(serviceData, "accounts.txt"), "1001\tadmin\tsecret\n");
             return serviceData;
         }
 
@@ -124,7 +126,7 @@ namespace IxsaLia.Tests
             }
         }
 
-        static string TempFolder()
+        public static string TempFolder()
         {
             string path = Path.Combine(Path.GetTempPath(), "ixsalia-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(path);

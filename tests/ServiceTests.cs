@@ -20,7 +20,6 @@ namespace IxsaLia.Tests
             if (data != null) return data;
             StandIns.SqlServer();
             data = StandIns.WebService();
-            File.WriteAllText(Path.Combine(data, "accounts.txt"), "1001\tadmin\tsecret\n");
             StandIns.Execute("insert into Customer (Code, Name, Tel) values (@p0, @p1, @p2)", 1, "علی رضایی", "09121234567");
             StandIns.Execute("insert into Part (Code, Name, Price) values (@p0, @p1, @p2)", 1, "پیچ", 25000L);
             return data;
